@@ -1,0 +1,61 @@
+namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
+{
+	/// <summary>Field Creation Class for entity PurchaseQuoteEntity</summary>
+	public class PurchaseQuoteFields
+	{
+		/// <summary>Creates a new PurchaseQuoteEntity.Address field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Address { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.PurchaseQuoteFieldIndex.Address); }}
+		/// <summary>Creates a new PurchaseQuoteEntity.CachedAmount field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 CachedAmount { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.PurchaseQuoteFieldIndex.CachedAmount); }}
+		/// <summary>Creates a new PurchaseQuoteEntity.CachedAmountForeign field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 CachedAmountForeign { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.PurchaseQuoteFieldIndex.CachedAmountForeign); }}
+		/// <summary>Creates a new PurchaseQuoteEntity.CachedTaxAmount field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 CachedTaxAmount { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.PurchaseQuoteFieldIndex.CachedTaxAmount); }}
+		/// <summary>Creates a new PurchaseQuoteEntity.CachedTaxAmountForeign field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 CachedTaxAmountForeign { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.PurchaseQuoteFieldIndex.CachedTaxAmountForeign); }}
+		/// <summary>Creates a new PurchaseQuoteEntity.CardId field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 CardId { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.PurchaseQuoteFieldIndex.CardId); }}
+		/// <summary>Creates a new PurchaseQuoteEntity.CategoryId field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 CategoryId { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.PurchaseQuoteFieldIndex.CategoryId); }}
+		/// <summary>Creates a new PurchaseQuoteEntity.ChangeCtr field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ChangeCtr { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.PurchaseQuoteFieldIndex.ChangeCtr); }}
+		/// <summary>Creates a new PurchaseQuoteEntity.Comment field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Comment { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.PurchaseQuoteFieldIndex.Comment); }}
+		/// <summary>Creates a new PurchaseQuoteEntity.CurrencyExchangeRate field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 CurrencyExchangeRate { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.PurchaseQuoteFieldIndex.CurrencyExchangeRate); }}
+		/// <summary>Creates a new PurchaseQuoteEntity.DateOccurred field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 DateOccurred { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.PurchaseQuoteFieldIndex.DateOccurred); }}
+		/// <summary>Creates a new PurchaseQuoteEntity.DeliveryAction field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 DeliveryAction { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.PurchaseQuoteFieldIndex.DeliveryAction); }}
+		/// <summary>Creates a new PurchaseQuoteEntity.DeliveryIntention field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 DeliveryIntention { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.PurchaseQuoteFieldIndex.DeliveryIntention); }}
+		/// <summary>Creates a new PurchaseQuoteEntity.Description field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Description { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.PurchaseQuoteFieldIndex.Description); }}
+		/// <summary>Creates a new PurchaseQuoteEntity.ForeignCurrencyCode field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ForeignCurrencyCode { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.PurchaseQuoteFieldIndex.ForeignCurrencyCode); }}
+		/// <summary>Creates a new PurchaseQuoteEntity.ForeignCurrencyId field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ForeignCurrencyId { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.PurchaseQuoteFieldIndex.ForeignCurrencyId); }}
+		/// <summary>Creates a new PurchaseQuoteEntity.LastModified field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 LastModified { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.PurchaseQuoteFieldIndex.LastModified); }}
+		/// <summary>Creates a new PurchaseQuoteEntity.Memo field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Memo { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.PurchaseQuoteFieldIndex.Memo); }}
+		/// <summary>Creates a new PurchaseQuoteEntity.PromisedDate field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 PromisedDate { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.PurchaseQuoteFieldIndex.PromisedDate); }}
+		/// <summary>Creates a new PurchaseQuoteEntity.RecordId field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 RecordId { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.PurchaseQuoteFieldIndex.RecordId); }}
+		/// <summary>Creates a new PurchaseQuoteEntity.ReferenceForCard field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ReferenceForCard { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.PurchaseQuoteFieldIndex.ReferenceForCard); }}
+		/// <summary>Creates a new PurchaseQuoteEntity.SessionId field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 SessionId { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.PurchaseQuoteFieldIndex.SessionId); }}
+		/// <summary>Creates a new PurchaseQuoteEntity.ShippingMethodId field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ShippingMethodId { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.PurchaseQuoteFieldIndex.ShippingMethodId); }}
+		/// <summary>Creates a new PurchaseQuoteEntity.SourceTemplateId field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 SourceTemplateId { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.PurchaseQuoteFieldIndex.SourceTemplateId); }}
+		/// <summary>Creates a new PurchaseQuoteEntity.Status field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Status { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.PurchaseQuoteFieldIndex.Status); }}
+		/// <summary>Creates a new PurchaseQuoteEntity.TermsId field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 TermsId { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.PurchaseQuoteFieldIndex.TermsId); }}
+		/// <summary>Creates a new PurchaseQuoteEntity.Uid field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Uid { get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.PurchaseQuoteFieldIndex.Uid); }}
+	}
+}

@@ -1,0 +1,21 @@
+///////////////////////////////////////////////////////////////
+// This is generated code. 
+//////////////////////////////////////////////////////////////
+using VALNEVIK.Brivodex.Domain.LLBLGen;
+using VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses;
+using VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses;
+using VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+namespace VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses
+{
+	/// <summary>Implements the relations factory for the entity: AccountingProperty. </summary>
+	public class AccountingPropertyRelations: RelationFactory	{
+
+
+	}
+
+	/// <summary>Static class which is used for providing relationship instances which are re-used internally for syncing</summary>
+	internal static class StaticAccountingPropertyRelations
+	{
+	}
+}

@@ -1,0 +1,22 @@
+using VALNEVIK.Brivodex.Domain.LLBLGen;
+using VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses;
+using VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+
+namespace VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses
+{
+	/// <summary>Implements the relations factory for the entity: TaxTableData. </summary>
+	public partial class TaxTableDataRelations: RelationFactory
+	{
+
+	}
+	
+	/// <summary>Static class which is used for providing relationship instances which are re-used internally for syncing</summary>
+	internal static class StaticTaxTableDataRelations
+	{
+		/// <summary>CTor</summary>
+		static StaticTaxTableDataRelations()
+		{
+		}
+	}
+}
