@@ -25,7 +25,7 @@ public class MatchBankTransactionWithAllocatableBusinessEvent : IMatchBankTransa
     /// </summary>
     public decimal AmountToAllocate { get; set; }
 
-    public API.Enums.BusinessEventOfType EventType { get; set; }
+    public VALNEVIK.Brivodex.API.Enums.BusinessEventOfType EventType { get; set; }
 
     public string BusinessEventDescription { get; set; }
 

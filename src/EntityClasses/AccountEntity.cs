@@ -8,7 +8,6 @@ using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 
 using VALNEVIK.Brivodex.API.Entities;
-using VALNEVIK.Brivodex.API.ValueObjects;
 
 using VALNEVIK.Brivodex.Domain.LLBLGen;
 using VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses;
@@ -18,7 +17,6 @@ using VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses;
 using VALNEVIK.Brivodex.API.Core;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using VALNEVIK.Brivodex.Domain.LLBLGen.CustomEntityMethods.Entities;
 
 namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 {	

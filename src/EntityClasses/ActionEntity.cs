@@ -81,7 +81,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 
 		/// <summary>Initializes a new instance of the <see cref="ActionEntity"/> class</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
-		public ActionEntity(IEntityFields2 fields) : base(fields)
+		public ActionEntity(IEntityFields2 fields)
 		{
 			InitClassEmpty(null, fields);
 		}

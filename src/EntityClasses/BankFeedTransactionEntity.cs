@@ -299,10 +299,10 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
         /// <remarks>Mapped on  table field: "BankFeedTransaction"."Date".<br/>Table field type characteristics (type, precision, scale, length): Date, 0, 0, 3.<br/>Table field behavior characteristics (is nullable, is readonly): Not Nullable, Not ReadOnly</remarks>
         public virtual DateTime Date
         {
-            // Maps to the field index Date_, not Date; the table column is a date without time of
+            // Maps to the field index Date; the table column is a date without time of
             // day.
-            get { return (DateTime)GetValue((int)BankFeedTransactionFieldIndex.Date_, true); }
-            set { SetValue((int)BankFeedTransactionFieldIndex.Date_, value); }
+            get { return (DateTime)GetValue((int)BankFeedTransactionFieldIndex.Date, true); }
+            set { SetValue((int)BankFeedTransactionFieldIndex.Date, value); }
         }
 
         /// <summary>The Description property of the Entity BankFeedTransaction<br/><br/></summary>

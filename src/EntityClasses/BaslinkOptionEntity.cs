@@ -29,9 +29,9 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 
 		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
-		public BaslinkOptionEntity(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields) : base(fields)
+		public BaslinkOptionEntity(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
-			// The same fields object goes to the base constructor and to InitClassEmpty; because
+			// The fields object goes to InitClassEmpty; because
 			// it is not null, the null-coalescing step keeps it instead of creating new fields.
 			InitClassEmpty(null, fields);
 		}

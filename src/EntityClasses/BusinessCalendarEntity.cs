@@ -27,7 +27,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 
 		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
-		public BusinessCalendarEntity(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields) : base(fields)
+		public BusinessCalendarEntity(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
 			// Because fields is not null here, InitClassEmpty keeps it instead of calling
 			// CreateFields.

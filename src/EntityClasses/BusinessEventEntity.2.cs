@@ -6,20 +6,8 @@ using VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses;
 
 namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses {
 	/// <summary>Entity class which represents the entity 'BusinessEvent'.<br/><br/></summary>
-	[Serializable]
 	public partial class BusinessEventEntity : CommonEntityBase
 	{
-		/// <summary> Initializes a new instance of the <see cref="BusinessEventEntity"/> class.</summary>
-		public BusinessEventEntity() : base()
-		{
-		}
-		
-		/// <summary> Initializes a new instance of the <see cref="VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses.BusinessEventEntity"/> class </summary>
-		/// <param name="validator">The custom validator object for this BusinessEventEntity</param>
-		public BusinessEventEntity(IValidator validator) : base(validator)
-		{
-		}
-
         #region Prefetch Path Methods
 
 	    /// <summary> Prefetches the 'BusinessEvent' parent EntityCollection <see cref="BusinessEventEntity"/> (optional), into the 'BusinessEvent' property, within this given prefetch path.

@@ -16,7 +16,6 @@ using VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses;
 namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'Card'.<br/><br/></summary>
-	[Serializable]
 	public partial class CardEntity : CommonEntityBase
 	{
 				/// <summary>Gets the prefetch path to 'PayrollHistory'.</summary>

@@ -7,7 +7,6 @@ using VALNEVIK.Brivodex.Domain.LLBLGen;
 using VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses;
 using VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses;
 using VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses;
-using VALNEVIK.Brivodex.IAPI.ErrorHandling;
 
 namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 {

@@ -108,7 +108,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 
 		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
-		public DraftEntityLineEntity(IEntityFields2 fields) : base(fields)
+		public DraftEntityLineEntity(IEntityFields2 fields)
 		{
 			// The supplied fields object is used as is. Only a null argument causes a fresh set to
 			// be created.

@@ -43,18 +43,18 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 		{
 			public EmployeePaymentTemplateAllocationEntityStaticMetaData()
 			{
-				// The type id passed here must match the HRFrameworkEntityType value used by the
+				// The type id passed here must match the EntityType value used by the
 				// factory and by the navigators that point back to this entity.
-				SetEntityCoreInfo("EmployeePaymentTemplateAllocationEntity", InheritanceHierarchyType.None, false, (int)HRFrameworkEntityType.EmployeePaymentTemplateAllocationEntity, typeof(EmployeePaymentTemplateAllocationEntity), typeof(EmployeePaymentTemplateAllocationEntityFactory), false);
+				SetEntityCoreInfo("EmployeePaymentTemplateAllocationEntity", InheritanceHierarchyType.None, false, (int)EntityType.EmployeePaymentTemplateAllocationEntity, typeof(EmployeePaymentTemplateAllocationEntity), typeof(EmployeePaymentTemplateAllocationEntityFactory), false);
 				// The first three delegates let the framework read and write the private backing
 				// field directly, bypassing the public setter so synchronization does not recurse;
 				// the public setter delegate is used when a change must go through it. The field
 				// index ties this navigator to BankingDetailsId, keeping the foreign key in step
 				// with the related entity.
-				AddNavigatorMetaData<EmployeePaymentTemplateAllocationEntity, BankingDetailEntity>("BankingDetail", "EmployeePaymentTemplateAllocations", (a, b) => a._bankingDetail = b, a => a._bankingDetail, (a, b) => a.BankingDetail = b, StaticEmployeePaymentTemplateAllocationRelations.BankingDetailEntityUsingBankingDetailsIdStatic, () => new EmployeePaymentTemplateAllocationRelations().BankingDetailEntityUsingBankingDetailsId, null, new int[] { (int)EmployeePaymentTemplateAllocationFieldIndex.BankingDetailsId }, null, true, (int)HRFrameworkEntityType.BankingDetailEntity);
+				AddNavigatorMetaData<EmployeePaymentTemplateAllocationEntity, BankingDetailEntity>("BankingDetail", "EmployeePaymentTemplateAllocations", (a, b) => a._bankingDetail = b, a => a._bankingDetail, (a, b) => a.BankingDetail = b, StaticEmployeePaymentTemplateAllocationRelations.BankingDetailEntityUsingBankingDetailsIdStatic, () => new EmployeePaymentTemplateAllocationRelations().BankingDetailEntityUsingBankingDetailsId, null, new int[] { (int)EmployeePaymentTemplateAllocationFieldIndex.BankingDetailsId }, null, true, (int)EntityType.BankingDetailEntity);
 				// Same wiring as BankingDetail, with EmployeePaymentTemplateId as the synchronized
 				// foreign key field.
-				AddNavigatorMetaData<EmployeePaymentTemplateAllocationEntity, EmployeePaymentTemplateEntity>("EmployeePaymentTemplate", "EmployeePaymentTemplateAllocations", (a, b) => a._employeePaymentTemplate = b, a => a._employeePaymentTemplate, (a, b) => a.EmployeePaymentTemplate = b, StaticEmployeePaymentTemplateAllocationRelations.EmployeePaymentTemplateEntityUsingEmployeePaymentTemplateIdStatic, () => new EmployeePaymentTemplateAllocationRelations().EmployeePaymentTemplateEntityUsingEmployeePaymentTemplateId, null, new int[] { (int)EmployeePaymentTemplateAllocationFieldIndex.EmployeePaymentTemplateId }, null, true, (int)HRFrameworkEntityType.EmployeePaymentTemplateEntity);
+				AddNavigatorMetaData<EmployeePaymentTemplateAllocationEntity, EmployeePaymentTemplateEntity>("EmployeePaymentTemplate", "EmployeePaymentTemplateAllocations", (a, b) => a._employeePaymentTemplate = b, a => a._employeePaymentTemplate, (a, b) => a.EmployeePaymentTemplate = b, StaticEmployeePaymentTemplateAllocationRelations.EmployeePaymentTemplateEntityUsingEmployeePaymentTemplateIdStatic, () => new EmployeePaymentTemplateAllocationRelations().EmployeePaymentTemplateEntityUsingEmployeePaymentTemplateId, null, new int[] { (int)EmployeePaymentTemplateAllocationFieldIndex.EmployeePaymentTemplateId }, null, true, (int)EntityType.EmployeePaymentTemplateEntity);
 			}
 		}
 		

@@ -110,14 +110,14 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 
 		/// <summary>Gets the singleton of the EntityType instance which represents the entity of this instance</summary>
 		/// <returns></returns>
-		protected override VALNEVIK.Brivodex.Domain.LLBLGen.EntityType InternalGetEntityType()
+		protected VALNEVIK.Brivodex.Domain.LLBLGen.EntityType InternalGetEntityType()
 		{
 			return VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.IdentifierEntity;
 		}
 
 		/// <summary>Gets the name of this entity.</summary>
 		/// <returns>the name of this entity</returns>
-		protected override string InternalGetEntityName()
+		protected string InternalGetEntityName()
 		{
 			return "IdentifierEntity";
 		}

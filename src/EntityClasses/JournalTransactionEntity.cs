@@ -41,7 +41,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		/// <remarks>For framework usage.</remarks>
-		public JournalTransactionEntity(global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields) : base(fields)
+		public JournalTransactionEntity(global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
 			InitClassEmpty(null, fields);
 		}

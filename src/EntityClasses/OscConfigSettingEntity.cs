@@ -162,7 +162,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 			{
 				// The entity name string, the EntityType value and the factory type must all match
 				// this class; a mismatch breaks factory lookups.
-				SetEntityCoreInfo("OscConfigSettingEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, (int)DomainMetaData.EntityType.OscConfigSettingEntity, typeof(OscConfigSettingEntity), typeof(global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.OscConfigSettingEntityFactory), false);
+				SetEntityCoreInfo("OscConfigSettingEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, (int)EntityType.OscConfigSettingEntity, typeof(OscConfigSettingEntity), typeof(global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.OscConfigSettingEntityFactory), false);
 			}
 		}
 		#endregion

@@ -157,7 +157,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 			{
 				// Name, EntityType and factory type must stay matched to OscConnectionLogEntity
 				// for factory lookups to resolve.
-				SetEntityCoreInfo("OscConnectionLogEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, (int)DomainMetaData.EntityType.OscConnectionLogEntity, typeof(OscConnectionLogEntity), typeof(global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.OscConnectionLogEntityFactory), false);
+				SetEntityCoreInfo("OscConnectionLogEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, (int)EntityType.OscConnectionLogEntity, typeof(OscConnectionLogEntity), typeof(global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.OscConnectionLogEntityFactory), false);
 			}
 		}
 		#endregion

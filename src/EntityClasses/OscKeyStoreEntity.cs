@@ -133,7 +133,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 			public OscKeyStoreEntityStaticMetaData()
 			{
 				// These identifiers must match this class and its factory.
-				SetEntityCoreInfo("OscKeyStoreEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, (int)DomainMetaData.EntityType.OscKeyStoreEntity, typeof(OscKeyStoreEntity), typeof(global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.OscKeyStoreEntityFactory), false);
+				SetEntityCoreInfo("OscKeyStoreEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, (int)EntityType.OscKeyStoreEntity, typeof(OscKeyStoreEntity), typeof(global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.OscKeyStoreEntityFactory), false);
 			}
 		}
 		#endregion

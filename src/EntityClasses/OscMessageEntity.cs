@@ -234,7 +234,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 			public OscMessageEntityStaticMetaData()
 			{
 				// Name, EntityType and factory type must stay matched to OscMessageEntity.
-				SetEntityCoreInfo("OscMessageEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, (int)DomainMetaData.EntityType.OscMessageEntity, typeof(OscMessageEntity), typeof(global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.OscMessageEntityFactory), false);
+				SetEntityCoreInfo("OscMessageEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, (int)EntityType.OscMessageEntity, typeof(OscMessageEntity), typeof(global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.OscMessageEntityFactory), false);
 			}
 		}
 		#endregion

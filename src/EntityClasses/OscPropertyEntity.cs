@@ -139,7 +139,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 			public OscPropertyEntityStaticMetaData()
 			{
 				// These identifiers must stay matched to OscPropertyEntity.
-				SetEntityCoreInfo("OscPropertyEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, (int)DomainMetaData.EntityType.OscPropertyEntity, typeof(OscPropertyEntity), typeof(global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.OscPropertyEntityFactory), false);
+				SetEntityCoreInfo("OscPropertyEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, (int)EntityType.OscPropertyEntity, typeof(OscPropertyEntity), typeof(global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.OscPropertyEntityFactory), false);
 			}
 		}
 		#endregion

@@ -154,7 +154,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 			public OscSignatoryEntityStaticMetaData()
 			{
 				// Name, EntityType and factory type must stay matched to OscSignatoryEntity.
-				SetEntityCoreInfo("OscSignatoryEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, (int)DomainMetaData.EntityType.OscSignatoryEntity, typeof(OscSignatoryEntity), typeof(global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.OscSignatoryEntityFactory), false);
+				SetEntityCoreInfo("OscSignatoryEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, (int)EntityType.OscSignatoryEntity, typeof(OscSignatoryEntity), typeof(global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.OscSignatoryEntityFactory), false);
 			}
 		}
 		#endregion

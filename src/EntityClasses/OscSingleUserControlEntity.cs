@@ -125,7 +125,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 			{
 				// These identifiers must stay matched to OscSingleUserControlEntity and its
 				// factory.
-				SetEntityCoreInfo("OscSingleUserControlEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, (int)DomainMetaData.EntityType.OscSingleUserControlEntity, typeof(OscSingleUserControlEntity), typeof(global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.OscSingleUserControlEntityFactory), false);
+				SetEntityCoreInfo("OscSingleUserControlEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, (int)EntityType.OscSingleUserControlEntity, typeof(OscSingleUserControlEntity), typeof(global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.OscSingleUserControlEntityFactory), false);
 			}
 		}
 		#endregion

@@ -191,91 +191,91 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 		/// <returns>Prefetch path element, which can be used in a relation prefetch path.</returns>
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathDraftEntities
 		{
-			get { return _staticMetaData.GetPrefetchPathElement("DraftEntities", (global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2) global::VALNEVIK.Brivodex.Domain.LLBLGen.CommonEntityBase.CreateEntityCollection<DraftEntityEntity>()); }
+			get { return _staticMetaData.GetPrefetchPathElement("DraftEntities", (global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2) global::VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses.CommonEntityBase.CreateEntityCollection<DraftEntityEntity>()); }
 		}
 		
 		/// <summary> Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'BusinessEvent' for this entity.</summary>
 		/// <returns>Prefetch path element, which can be used in a relation prefetch path.</returns>
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathBusinessEvents
 		{
-			get { return _staticMetaData.GetPrefetchPathElement("BusinessEvents", (global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2) global::VALNEVIK.Brivodex.Domain.LLBLGen.CommonEntityBase.CreateEntityCollection<BusinessEventEntity>()); }
+			get { return _staticMetaData.GetPrefetchPathElement("BusinessEvents", (global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2) global::VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses.CommonEntityBase.CreateEntityCollection<BusinessEventEntity>()); }
 		}
 		
 		/// <summary> Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'BusinessEventTemplate' for this entity.</summary>
 		/// <returns>Prefetch path element, which can be used in a relation prefetch path.</returns>
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathBusinessEventTemplates
 		{
-			get { return _staticMetaData.GetPrefetchPathElement("BusinessEventTemplates", (global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2) global::VALNEVIK.Brivodex.Domain.LLBLGen.CommonEntityBase.CreateEntityCollection<BusinessEventTemplateEntity>()); }
+			get { return _staticMetaData.GetPrefetchPathElement("BusinessEventTemplates", (global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2) global::VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses.CommonEntityBase.CreateEntityCollection<BusinessEventTemplateEntity>()); }
 		}
 		
 		/// <summary> Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'CustomerSellingDetail' for this entity.</summary>
 		/// <returns>Prefetch path element, which can be used in a relation prefetch path.</returns>
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathCustomerSellingDetails
 		{
-			get { return _staticMetaData.GetPrefetchPathElement("CustomerSellingDetails", (global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2) global::VALNEVIK.Brivodex.Domain.LLBLGen.CommonEntityBase.CreateEntityCollection<CustomerSellingDetailEntity>()); }
+			get { return _staticMetaData.GetPrefetchPathElement("CustomerSellingDetails", (global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2) global::VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses.CommonEntityBase.CreateEntityCollection<CustomerSellingDetailEntity>()); }
 		}
 		
 		/// <summary> Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'PurchaseOrder' for this entity.</summary>
 		/// <returns>Prefetch path element, which can be used in a relation prefetch path.</returns>
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathPurchaseOrders
 		{
-			get { return _staticMetaData.GetPrefetchPathElement("PurchaseOrders", (global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2) global::VALNEVIK.Brivodex.Domain.LLBLGen.CommonEntityBase.CreateEntityCollection<PurchaseOrderEntity>()); }
+			get { return _staticMetaData.GetPrefetchPathElement("PurchaseOrders", (global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2) global::VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses.CommonEntityBase.CreateEntityCollection<PurchaseOrderEntity>()); }
 		}
 		
 		/// <summary> Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'PurchaseOrderTemplate' for this entity.</summary>
 		/// <returns>Prefetch path element, which can be used in a relation prefetch path.</returns>
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathPurchaseOrderTemplates
 		{
-			get { return _staticMetaData.GetPrefetchPathElement("PurchaseOrderTemplates", (global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2) global::VALNEVIK.Brivodex.Domain.LLBLGen.CommonEntityBase.CreateEntityCollection<PurchaseOrderTemplateEntity>()); }
+			get { return _staticMetaData.GetPrefetchPathElement("PurchaseOrderTemplates", (global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2) global::VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses.CommonEntityBase.CreateEntityCollection<PurchaseOrderTemplateEntity>()); }
 		}
 		
 		/// <summary> Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'PurchaseQuote' for this entity.</summary>
 		/// <returns>Prefetch path element, which can be used in a relation prefetch path.</returns>
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathPurchaseQuotes
 		{
-			get { return _staticMetaData.GetPrefetchPathElement("PurchaseQuotes", (global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2) global::VALNEVIK.Brivodex.Domain.LLBLGen.CommonEntityBase.CreateEntityCollection<PurchaseQuoteEntity>()); }
+			get { return _staticMetaData.GetPrefetchPathElement("PurchaseQuotes", (global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2) global::VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses.CommonEntityBase.CreateEntityCollection<PurchaseQuoteEntity>()); }
 		}
 		
 		/// <summary> Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'PurchaseQuoteTemplate' for this entity.</summary>
 		/// <returns>Prefetch path element, which can be used in a relation prefetch path.</returns>
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathPurchaseQuoteTemplates
 		{
-			get { return _staticMetaData.GetPrefetchPathElement("PurchaseQuoteTemplates", (global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2) global::VALNEVIK.Brivodex.Domain.LLBLGen.CommonEntityBase.CreateEntityCollection<PurchaseQuoteTemplateEntity>()); }
+			get { return _staticMetaData.GetPrefetchPathElement("PurchaseQuoteTemplates", (global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2) global::VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses.CommonEntityBase.CreateEntityCollection<PurchaseQuoteTemplateEntity>()); }
 		}
 		
 		/// <summary> Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'SaleOrder' for this entity.</summary>
 		/// <returns>Prefetch path element, which can be used in a relation prefetch path.</returns>
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathSaleOrders
 		{
-			get { return _staticMetaData.GetPrefetchPathElement("SaleOrders", (global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2) global::VALNEVIK.Brivodex.Domain.LLBLGen.CommonEntityBase.CreateEntityCollection<SaleOrderEntity>()); }
+			get { return _staticMetaData.GetPrefetchPathElement("SaleOrders", (global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2) global::VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses.CommonEntityBase.CreateEntityCollection<SaleOrderEntity>()); }
 		}
 		
 		/// <summary> Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'SaleOrderTemplate' for this entity.</summary>
 		/// <returns>Prefetch path element, which can be used in a relation prefetch path.</returns>
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathSaleOrderTemplates
 		{
-			get { return _staticMetaData.GetPrefetchPathElement("SaleOrderTemplates", (global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2) global::VALNEVIK.Brivodex.Domain.LLBLGen.CommonEntityBase.CreateEntityCollection<SaleOrderTemplateEntity>()); }
+			get { return _staticMetaData.GetPrefetchPathElement("SaleOrderTemplates", (global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2) global::VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses.CommonEntityBase.CreateEntityCollection<SaleOrderTemplateEntity>()); }
 		}
 		
 		/// <summary> Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'SaleQuote' for this entity.</summary>
 		/// <returns>Prefetch path element, which can be used in a relation prefetch path.</returns>
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathSaleQuotes
 		{
-			get { return _staticMetaData.GetPrefetchPathElement("SaleQuotes", (global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2) global::VALNEVIK.Brivodex.Domain.LLBLGen.CommonEntityBase.CreateEntityCollection<SaleQuoteEntity>()); }
+			get { return _staticMetaData.GetPrefetchPathElement("SaleQuotes", (global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2) global::VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses.CommonEntityBase.CreateEntityCollection<SaleQuoteEntity>()); }
 		}
 		
 		/// <summary> Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'SaleQuoteTemplate' for this entity.</summary>
 		/// <returns>Prefetch path element, which can be used in a relation prefetch path.</returns>
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathSaleQuoteTemplates
 		{
-			get { return _staticMetaData.GetPrefetchPathElement("SaleQuoteTemplates", (global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2) global::VALNEVIK.Brivodex.Domain.LLBLGen.CommonEntityBase.CreateEntityCollection<SaleQuoteTemplateEntity>()); }
+			get { return _staticMetaData.GetPrefetchPathElement("SaleQuoteTemplates", (global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2) global::VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses.CommonEntityBase.CreateEntityCollection<SaleQuoteTemplateEntity>()); }
 		}
 		
 		/// <summary> Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'SupplierBuyingDetail' for this entity.</summary>
 		/// <returns>Prefetch path element, which can be used in a relation prefetch path.</returns>
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2 PrefetchPathSupplierBuyingDetails
 		{
-			get { return _staticMetaData.GetPrefetchPathElement("SupplierBuyingDetails", (global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2) global::VALNEVIK.Brivodex.Domain.LLBLGen.CommonEntityBase.CreateEntityCollection<SupplierBuyingDetailEntity>()); }
+			get { return _staticMetaData.GetPrefetchPathElement("SupplierBuyingDetails", (global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2) global::VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses.CommonEntityBase.CreateEntityCollection<SupplierBuyingDetailEntity>()); }
 		}
 		/// <summary> The ChangeCtr property of the Entity Term<br/><br/></summary>
 		public virtual System.Byte[] ChangeCtr

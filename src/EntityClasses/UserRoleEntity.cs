@@ -45,7 +45,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
         /// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		/// <remarks>Used by DataAccessAdapter when it's doing a fetch.</remarks>
-		public UserRoleEntity(IEntityFields2 fields):base(fields)
+		public UserRoleEntity(IEntityFields2 fields)
 		{
 			InitClassEmpty(null, fields);
 		}

@@ -40,7 +40,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
         /// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		/// <remarks>Used by DataAccessAdapter when it's doing a fetch.</remarks>
-		public YearlyActivityHistoryEntity(IEntityFields2 fields):base(fields)
+		public YearlyActivityHistoryEntity(IEntityFields2 fields)
 		{
 			InitClassEmpty(null, fields);
 		}

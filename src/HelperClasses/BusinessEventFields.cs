@@ -26,7 +26,7 @@ public class BusinessEventFields
       // field index enum. Changing either cast changes which overload is picked, or stops the call
       // from compiling. The provider is read on each call rather than stored in a static field, so
       // this class holds no state and depends on nothing having been set up before first use.
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.AccountId);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.AccountId);
     }
   }
 
@@ -35,7 +35,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.ActivitySlipTransactionId);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.ActivitySlipTransactionId);
     }
   }
 
@@ -44,7 +44,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.ActivityTransactionId);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.ActivityTransactionId);
     }
   }
 
@@ -58,7 +58,7 @@ public class BusinessEventFields
     {
       // Same construction as every other property here. Only the enum member differs, and it must
       // stay Address to match the property name.
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.Address);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.Address);
     }
   }
 
@@ -67,7 +67,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.AllocatedAmount);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.AllocatedAmount);
     }
   }
 
@@ -79,7 +79,7 @@ public class BusinessEventFields
       // The amount columns come in pairs, such as AllocatedAmount with AllocatedAmountForeign, and
       // each half is a separate field with its own enum member. Code that filters or sorts on one
       // half of a pair does not include the other half automatically.
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.AllocatedAmountForeign);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.AllocatedAmountForeign);
     }
   }
 
@@ -88,7 +88,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.AppliedAmount);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.AppliedAmount);
     }
   }
 
@@ -97,7 +97,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.AppliedAmountForeign);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.AppliedAmountForeign);
     }
   }
 
@@ -106,7 +106,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.BfcreationRuleId);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.BfcreationRuleId);
     }
   }
 
@@ -117,7 +117,7 @@ public class BusinessEventFields
     {
       // CachedAmount and the other Cached fields are ordinary column fields as far as this class
       // is concerned. Using one in a predicate reads the stored column value as it stands.
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.CachedAmount);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.CachedAmount);
     }
   }
 
@@ -126,7 +126,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.CachedAmountForeign);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.CachedAmountForeign);
     }
   }
 
@@ -135,7 +135,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.CachedDateClosed);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.CachedDateClosed);
     }
   }
 
@@ -144,7 +144,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.CachedLastPaymentDate);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.CachedLastPaymentDate);
     }
   }
 
@@ -153,7 +153,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.CachedTaxAmount);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.CachedTaxAmount);
     }
   }
 
@@ -162,7 +162,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.CachedTaxAmountForeign);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.CachedTaxAmountForeign);
     }
   }
 
@@ -171,7 +171,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.CardCompanyName);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.CardCompanyName);
     }
   }
 
@@ -180,7 +180,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.CardFirstName);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.CardFirstName);
     }
   }
 
@@ -189,7 +189,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.CardId);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.CardId);
     }
   }
 
@@ -198,7 +198,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.CardLastName);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.CardLastName);
     }
   }
 
@@ -207,7 +207,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.CategoryId);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.CategoryId);
     }
   }
 
@@ -219,7 +219,7 @@ public class BusinessEventFields
       // This field comes from the same provider as the data columns, so selecting or filtering on
       // ChangeCtr needs nothing special here. Any handling of its value is left to code that uses
       // the field, not to this class.
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.ChangeCtr);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.ChangeCtr);
     }
   }
 
@@ -228,7 +228,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.ChequeAlreadyPrinted);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.ChequeAlreadyPrinted);
     }
   }
 
@@ -237,7 +237,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.Comment);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.Comment);
     }
   }
 
@@ -249,7 +249,7 @@ public class BusinessEventFields
       // ConnectedBusinessEventId, ReversalBusinessEventId, SaleEventId and PurchaseEventId are
       // plain column fields. Joining through any of them needs a relation supplied by the caller,
       // because this class only creates fields.
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.ConnectedBusinessEventId);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.ConnectedBusinessEventId);
     }
   }
 
@@ -261,7 +261,7 @@ public class BusinessEventFields
       // CurrencyExchangeRate is exposed the same way as the amount fields. Any arithmetic that
       // combines it with the amount columns has to be written by the caller, for example as an
       // expression on the returned field.
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.CurrencyExchangeRate);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.CurrencyExchangeRate);
     }
   }
 
@@ -270,7 +270,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.CustomerPaymentId);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.CustomerPaymentId);
     }
   }
 
@@ -279,7 +279,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.DateOccurred);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.DateOccurred);
     }
   }
 
@@ -290,7 +290,7 @@ public class BusinessEventFields
     {
       // The name DateOccurredIs13Period is used exactly as it appears in the enum. This property
       // and the enum member must keep the same spelling.
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.DateOccurredIs13Period);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.DateOccurredIs13Period);
     }
   }
 
@@ -299,7 +299,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.DeliveryAction);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.DeliveryAction);
     }
   }
 
@@ -308,7 +308,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.DeliveryIntention);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.DeliveryIntention);
     }
   }
 
@@ -317,7 +317,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.Description);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.Description);
     }
   }
 
@@ -326,7 +326,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.EmployeePaymentMethod);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.EmployeePaymentMethod);
     }
   }
 
@@ -335,7 +335,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.EtpReason);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.EtpReason);
     }
   }
 
@@ -344,7 +344,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.ForeignCurrencyCode);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.ForeignCurrencyCode);
     }
   }
 
@@ -353,7 +353,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.ForeignCurrencyId);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.ForeignCurrencyId);
     }
   }
 
@@ -362,7 +362,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.IsDeletable);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.IsDeletable);
     }
   }
 
@@ -371,7 +371,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.IsDeposited);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.IsDeposited);
     }
   }
 
@@ -380,7 +380,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.IsEditable);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.IsEditable);
     }
   }
 
@@ -389,7 +389,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.IsElectronicallyProcessed);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.IsElectronicallyProcessed);
     }
   }
 
@@ -398,7 +398,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.IsExcludedFromReportablePayments);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.IsExcludedFromReportablePayments);
     }
   }
 
@@ -407,7 +407,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.IsSystem);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.IsSystem);
     }
   }
 
@@ -416,7 +416,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.IsTransfer);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.IsTransfer);
     }
   }
 
@@ -427,7 +427,7 @@ public class BusinessEventFields
     {
       // Because this returns a new field on every read, sorting on LastModified in one query
       // leaves the field used by any other query unchanged.
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.LastModified);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.LastModified);
     }
   }
 
@@ -436,7 +436,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.LifecycleUid);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.LifecycleUid);
     }
   }
 
@@ -445,7 +445,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.LinkedRefundId);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.LinkedRefundId);
     }
   }
 
@@ -454,7 +454,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.Memo);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.Memo);
     }
   }
 
@@ -463,7 +463,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.NumberOfPayPeriods);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.NumberOfPayPeriods);
     }
   }
 
@@ -472,7 +472,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.OnlinePaymentMethod);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.OnlinePaymentMethod);
     }
   }
 
@@ -481,7 +481,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.PaymentDetailsId);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.PaymentDetailsId);
     }
   }
 
@@ -490,7 +490,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.PayPeriodCount);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.PayPeriodCount);
     }
   }
 
@@ -499,7 +499,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.PayPeriodEnd);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.PayPeriodEnd);
     }
   }
 
@@ -508,7 +508,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.PayPeriodStart);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.PayPeriodStart);
     }
   }
 
@@ -517,7 +517,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.PromisedDate);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.PromisedDate);
     }
   }
 
@@ -526,7 +526,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.PurchaseEventId);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.PurchaseEventId);
     }
   }
 
@@ -535,7 +535,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.PurchaseOrigin);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.PurchaseOrigin);
     }
   }
 
@@ -544,7 +544,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.ReceiptPrinted);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.ReceiptPrinted);
     }
   }
 
@@ -555,7 +555,7 @@ public class BusinessEventFields
     {
       // RecordId and Uid are separate enum members and give separate fields, so filtering on one
       // of them never filters on the other.
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.RecordId);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.RecordId);
     }
   }
 
@@ -564,7 +564,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.ReferenceForCard);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.ReferenceForCard);
     }
   }
 
@@ -573,7 +573,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.ReferralSourceId);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.ReferralSourceId);
     }
   }
 
@@ -582,7 +582,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.ReversalBusinessEventId);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.ReversalBusinessEventId);
     }
   }
 
@@ -591,7 +591,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.SaleEventId);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.SaleEventId);
     }
   }
 
@@ -600,7 +600,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.SaleOrigin);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.SaleOrigin);
     }
   }
 
@@ -609,7 +609,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.SalesPersonId);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.SalesPersonId);
     }
   }
 
@@ -618,7 +618,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.SessionId);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.SessionId);
     }
   }
 
@@ -627,7 +627,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.ShippingMethodId);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.ShippingMethodId);
     }
   }
 
@@ -636,7 +636,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.SourcePurchaseOrderId);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.SourcePurchaseOrderId);
     }
   }
 
@@ -645,7 +645,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.SourcePurchaseQuoteId);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.SourcePurchaseQuoteId);
     }
   }
 
@@ -654,7 +654,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.SourceSaleOrderId);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.SourceSaleOrderId);
     }
   }
 
@@ -663,7 +663,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.SourceSaleQuoteId);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.SourceSaleQuoteId);
     }
   }
 
@@ -672,7 +672,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.SourceTemplateId);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.SourceTemplateId);
     }
   }
 
@@ -681,7 +681,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.TaxablePaymentsReporting);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.TaxablePaymentsReporting);
     }
   }
 
@@ -690,7 +690,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.TermsId);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.TermsId);
     }
   }
 
@@ -701,7 +701,7 @@ public class BusinessEventFields
     {
       // Text01 to Text03 follow the generic naming of their enum members. Each one maps only to
       // the member with the same number.
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.Text01);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.Text01);
     }
   }
 
@@ -710,7 +710,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.Text02);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.Text02);
     }
   }
 
@@ -719,7 +719,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.Text03);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.Text03);
     }
   }
 
@@ -728,7 +728,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.TimeSheetEntryTransactionId);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.TimeSheetEntryTransactionId);
     }
   }
 
@@ -737,7 +737,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.TransactionSource);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.TransactionSource);
     }
   }
 
@@ -746,7 +746,7 @@ public class BusinessEventFields
   {
     get
     {
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.TransactionUid);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.TransactionUid);
     }
   }
 
@@ -757,7 +757,7 @@ public class BusinessEventFields
     {
       // The property name Type hides System.Type inside this class. Code placed inside this class
       // that needs the framework type has to name it in full.
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.Type);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.Type);
     }
   }
 
@@ -769,7 +769,7 @@ public class BusinessEventFields
       // Uid is the last member shown here. When new fields are added to BusinessEventFieldIndex,
       // matching properties must be added to this class by hand, or callers will not be able to
       // get those fields from here.
-      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.BusinessEventFieldIndex.Uid);
+      return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)VALNEVIK.Brivodex.Domain.LLBLGen.BusinessEventFieldIndex.Uid);
     }
   }
 }

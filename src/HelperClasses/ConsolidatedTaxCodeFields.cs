@@ -14,7 +14,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		{
 			// Nothing is cached here: every read of a property calls CreateField2 again. Store the
 			// result in a local if the same field object must be reused within one filter or sort.
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)ConsolidatedTaxCodeFieldIndex.ChangeCtr);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)ConsolidatedTaxCodeFieldIndex.ChangeCtr);}
 		}
 
 		/// <summary>
@@ -24,7 +24,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		{
 			// The cast to System.Enum is what hands the index to CreateField2 as an enum value.
 			// Keep it when copying this pattern to a new field.
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)ConsolidatedTaxCodeFieldIndex.RecordId);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)ConsolidatedTaxCodeFieldIndex.RecordId);}
 		}
 
 		/// <summary>
@@ -34,7 +34,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		{
 			// Each property must pass its own ConsolidatedTaxCodeFieldIndex member. A mismatched
 			// member still compiles but builds a field for a different column.
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)ConsolidatedTaxCodeFieldIndex.SeqNum);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)ConsolidatedTaxCodeFieldIndex.SeqNum);}
 		}
 
 		/// <summary>
@@ -44,7 +44,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		{
 			// TaxCodeElementRecordId and TaxCodeOwnerRecordId share one entity. Check which of the
 			// two a predicate needs, because swapping them still compiles.
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)ConsolidatedTaxCodeFieldIndex.TaxCodeElementRecordId);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)ConsolidatedTaxCodeFieldIndex.TaxCodeElementRecordId);}
 		}
 
 		/// <summary>
@@ -52,7 +52,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		/// </summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 TaxCodeOwnerRecordId
 		{
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)ConsolidatedTaxCodeFieldIndex.TaxCodeOwnerRecordId);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)ConsolidatedTaxCodeFieldIndex.TaxCodeOwnerRecordId);}
 		}
 	}
 }

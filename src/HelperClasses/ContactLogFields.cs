@@ -15,7 +15,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 			// All properties go through the one provider returned by
 			// ModelInfoProviderSingleton.GetInstance(). Field creation here depends on that
 			// provider being reachable.
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)ContactLogFieldIndex.CardRecordId);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)ContactLogFieldIndex.CardRecordId);}
 		}
 
 		/// <summary>
@@ -25,7 +25,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		{
 			// ChangeCtr takes the same form in every helper class. The enum type in the cast
 			// decides which entity's field is built, not the class this property sits in.
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)ContactLogFieldIndex.ChangeCtr);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)ContactLogFieldIndex.ChangeCtr);}
 		}
 
 		/// <summary>
@@ -35,7 +35,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		{
 			// ContactDate and NextContactDate are separate members. Picking the wrong one in a
 			// date filter still compiles.
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)ContactLogFieldIndex.ContactDate);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)ContactLogFieldIndex.ContactDate);}
 		}
 
 		/// <summary>
@@ -43,7 +43,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		/// </summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ContactName
 		{
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)ContactLogFieldIndex.ContactName);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)ContactLogFieldIndex.ContactName);}
 		}
 
 		/// <summary>
@@ -51,7 +51,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		/// </summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ElapseTime
 		{
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)ContactLogFieldIndex.ElapseTime);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)ContactLogFieldIndex.ElapseTime);}
 		}
 
 		/// <summary>
@@ -59,7 +59,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		/// </summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 NextContactDate
 		{
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)ContactLogFieldIndex.NextContactDate);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)ContactLogFieldIndex.NextContactDate);}
 		}
 
 		/// <summary>
@@ -67,7 +67,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		/// </summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Notes
 		{
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)ContactLogFieldIndex.Notes);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)ContactLogFieldIndex.Notes);}
 		}
 
 		/// <summary>
@@ -77,7 +77,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		{
 			// RecordId is built from ContactLogFieldIndex. Using another class's RecordId in a
 			// ContactLog query still compiles but refers to another entity's field.
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)ContactLogFieldIndex.RecordId);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)ContactLogFieldIndex.RecordId);}
 		}
 	}
 }

@@ -14,7 +14,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		{
 			// Every property below passes a CustomFormFieldIndex member. When adding a property,
 			// add the matching enum member in the same change.
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomFormFieldIndex.ChangeCtr);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomFormFieldIndex.ChangeCtr);}
 		}
 
 		/// <summary>
@@ -24,7 +24,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		{
 			// CreatedBy and ModifiedBy are separate members with similar names. Swapping them
 			// still compiles.
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomFormFieldIndex.CreatedBy);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomFormFieldIndex.CreatedBy);}
 		}
 
 		/// <summary>
@@ -34,7 +34,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		{
 			// CustomReportFields also has CreatedDate. Only the enum type in this cast links it to
 			// CustomFormEntity.
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomFormFieldIndex.CreatedDate);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomFormFieldIndex.CreatedDate);}
 		}
 
 		/// <summary>
@@ -42,7 +42,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		/// </summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Description
 		{
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomFormFieldIndex.Description);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomFormFieldIndex.Description);}
 		}
 
 		/// <summary>
@@ -50,7 +50,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		/// </summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 FormCategory
 		{
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomFormFieldIndex.FormCategory);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomFormFieldIndex.FormCategory);}
 		}
 
 		/// <summary>
@@ -60,7 +60,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		{
 			// FormData is created the same way as the short text fields. Nothing here limits its
 			// size.
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomFormFieldIndex.FormData);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomFormFieldIndex.FormData);}
 		}
 
 		/// <summary>
@@ -68,7 +68,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		/// </summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 FormName
 		{
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomFormFieldIndex.FormName);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomFormFieldIndex.FormName);}
 		}
 
 		/// <summary>
@@ -78,7 +78,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		{
 			// FormCategory and FormSubCategory are distinct members. A filter on the wrong level
 			// still compiles.
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomFormFieldIndex.FormSubCategory);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomFormFieldIndex.FormSubCategory);}
 		}
 
 		/// <summary>
@@ -86,7 +86,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		/// </summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 FormTemplateType
 		{
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomFormFieldIndex.FormTemplateType);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomFormFieldIndex.FormTemplateType);}
 		}
 
 		/// <summary>
@@ -94,7 +94,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		/// </summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ModifiedBy
 		{
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomFormFieldIndex.ModifiedBy);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomFormFieldIndex.ModifiedBy);}
 		}
 
 		/// <summary>
@@ -102,7 +102,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		/// </summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 RecordId
 		{
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomFormFieldIndex.RecordId);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomFormFieldIndex.RecordId);}
 		}
 	}
 }

@@ -15,7 +15,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 			// These properties repeat the CustomForm layout, but every cast uses
 			// CustomReportFieldIndex. Copying code between the two classes means changing the enum
 			// type.
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomReportFieldIndex.ChangeCtr);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomReportFieldIndex.ChangeCtr);}
 		}
 
 		/// <summary>
@@ -23,7 +23,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		/// </summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 CreatedBy
 		{
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomReportFieldIndex.CreatedBy);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomReportFieldIndex.CreatedBy);}
 		}
 
 		/// <summary>
@@ -31,7 +31,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		/// </summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 CreatedDate
 		{
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomReportFieldIndex.CreatedDate);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomReportFieldIndex.CreatedDate);}
 		}
 
 		/// <summary>
@@ -39,7 +39,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		/// </summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Description
 		{
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomReportFieldIndex.Description);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomReportFieldIndex.Description);}
 		}
 
 		/// <summary>
@@ -47,7 +47,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		/// </summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ModifiedBy
 		{
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomReportFieldIndex.ModifiedBy);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomReportFieldIndex.ModifiedBy);}
 		}
 
 		/// <summary>
@@ -55,7 +55,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		/// </summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 RecordId
 		{
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomReportFieldIndex.RecordId);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomReportFieldIndex.RecordId);}
 		}
 
 		/// <summary>
@@ -64,7 +64,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ReportData
 		{
 			// ReportData is created like any other field, with no special handling in this class.
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomReportFieldIndex.ReportData);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomReportFieldIndex.ReportData);}
 		}
 
 		/// <summary>
@@ -72,7 +72,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		/// </summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ReportName
 		{
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomReportFieldIndex.ReportName);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomReportFieldIndex.ReportName);}
 		}
 
 		/// <summary>
@@ -81,7 +81,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ReportType
 		{
 			// ReportType uses its own member, separate from ReportName.
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomReportFieldIndex.ReportType);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)CustomReportFieldIndex.ReportType);}
 		}
 	}
 }

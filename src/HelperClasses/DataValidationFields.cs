@@ -13,7 +13,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ChangeCtr
 		{
 			// Each read builds a new field object from DataValidationFieldIndex.
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)DataValidationFieldIndex.ChangeCtr);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)DataValidationFieldIndex.ChangeCtr);}
 		}
 
 		/// <summary>
@@ -23,7 +23,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		{
 			// FinalHash, Hash and SeedHash are three separate members. Choosing the wrong one in a
 			// comparison still compiles.
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)DataValidationFieldIndex.FinalHash);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)DataValidationFieldIndex.FinalHash);}
 		}
 
 		/// <summary>
@@ -31,7 +31,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		/// </summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Hash
 		{
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)DataValidationFieldIndex.Hash);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)DataValidationFieldIndex.Hash);}
 		}
 
 		/// <summary>
@@ -39,7 +39,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		/// </summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 RecordId
 		{
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)DataValidationFieldIndex.RecordId);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)DataValidationFieldIndex.RecordId);}
 		}
 
 		/// <summary>
@@ -47,7 +47,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		/// </summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 SeedHash
 		{
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)DataValidationFieldIndex.SeedHash);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)DataValidationFieldIndex.SeedHash);}
 		}
 
 		/// <summary>
@@ -57,7 +57,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses {
 		{
 			// TableIdentifier maps only to its own enum member, like every other property in this
 			// class.
-			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)DataValidationFieldIndex.TableIdentifier);}
+			get { return ((SD.LLBLGen.Pro.ORMSupportClasses.IFieldInfoProvider)VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance()).CreateField2((System.Enum)DataValidationFieldIndex.TableIdentifier);}
 		}
 	}
 }

@@ -224,9 +224,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			this.AddFieldIndexEnumForElementName(typeof(ItemCustomFieldValueFieldIndex), "ItemCustomFieldValueEntity");
 			this.AddElementFieldInfo("ItemCustomFieldValueEntity", "ChangeCtr", typeof(byte[]), false, false, true, false, (int)ItemCustomFieldValueFieldIndex.ChangeCtr, 2147483647, 0, 0);
-			// The enum member is FieldIndex_ while the element field name is "FieldIndex". The
-			// string must keep the name without the underscore, or the mapping breaks.
-			this.AddElementFieldInfo("ItemCustomFieldValueEntity", "FieldIndex", typeof(System.Nullable<System.Int32>), false, false, false, true, (int)ItemCustomFieldValueFieldIndex.FieldIndex_, 0, 0, 10);
+			this.AddElementFieldInfo("ItemCustomFieldValueEntity", "FieldIndex", typeof(System.Nullable<System.Int32>), false, false, false, true, (int)ItemCustomFieldValueFieldIndex.FieldIndex, 0, 0, 10);
 			this.AddElementFieldInfo("ItemCustomFieldValueEntity", "ItemId", typeof(System.Int32), false, true, false, false, (int)ItemCustomFieldValueFieldIndex.ItemId, 0, 0, 10);
 			this.AddElementFieldInfo("ItemCustomFieldValueEntity", "RecordId", typeof(System.Int32), true, false, true, false, (int)ItemCustomFieldValueFieldIndex.RecordId, 0, 0, 10);
 			// Value is required and capped at 255 characters, so an empty custom value has to be

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 
 using VALNEVIK.Brivodex.Domain.LLBLGen;
 using SD.LLBLGen.Pro.ORMSupportClasses;
@@ -286,9 +287,9 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		/// <returns>array with IEntityField elements or empty if the entity isn't found</returns>
 		public override IEntityFieldCore[] GetEntityFields(string entityName)
 		{
-			// Delegates to the generated fields factory, so the fields returned here match the
+			// Delegates to the model info provider, so the fields returned here match the
 			// ones entities create for the same name.
-			return VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.EntityFieldsFactory.CreateFields(entityName);
+			return ModelInfoProviderSingleton.GetInstance().GetEntityFields(entityName).Cast<IEntityFieldCore>().ToArray();
 		}
 	}
 }

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using VALNEVIK.Brivodex.Domain.LLBLGen.DatabaseSpecific;
 using VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses;
 using VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses;
 

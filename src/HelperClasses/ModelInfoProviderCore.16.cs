@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using VALNEVIK.Brivodex.Domain.LLBLGen;
 using VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses;
 using VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses;
-using VALNEVIK.Brivodex.Domain.LLBLGen.DaoClasses;
 using VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;

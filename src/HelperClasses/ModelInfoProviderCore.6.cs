@@ -1,7 +1,6 @@
 using System;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses;
-using VALNEVIK.Brivodex.Domain.LLBLGen.DatabaseSpecific;
 using VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses;
 
 namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses

@@ -14,7 +14,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 			// Each read builds a new field instance from the shared model info provider, so a
 			// filter can alias or change the returned field without touching other queries. Keep
 			// the result in a local variable when one filter uses the same field more than once.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(SyncInformationFieldIndex.ChangeCtr); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(SyncInformationFieldIndex.ChangeCtr); }
 		}
 		
 		/// <summary>
@@ -24,7 +24,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// RecordId is the entity's own identifier. Other entities' ...RecordId and ...Id
 			// fields refer to values like this one.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(SyncInformationFieldIndex.RecordId); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(SyncInformationFieldIndex.RecordId); }
 		}
 		
 		/// <summary>
@@ -34,7 +34,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// The field index picks the column. An index that does not match this entity produces
 			// a field for the wrong column.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(SyncInformationFieldIndex.SyncStatus); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(SyncInformationFieldIndex.SyncStatus); }
 		}
 		
 	}

@@ -13,7 +13,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// Every accessor in this class creates a new field per call, the same way as the other
 			// field classes here.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TagFieldIndex.ChangeCtr); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TagFieldIndex.ChangeCtr); }
 		}
 		
 		/// <summary>
@@ -23,7 +23,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// IsSystem lets a filter tell system tags apart from other tags, for example by
 			// comparing it with true or false in a predicate.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TagFieldIndex.IsSystem); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TagFieldIndex.IsSystem); }
 		}
 		
 		/// <summary>
@@ -33,7 +33,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// Label and Tag are separate fields. A filter on one does not match values held in the
 			// other.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TagFieldIndex.Label); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TagFieldIndex.Label); }
 		}
 		
 		/// <summary>
@@ -42,7 +42,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 RecordId
 		{
 			// Use RecordId when joining or filtering on a specific tag row.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TagFieldIndex.RecordId); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TagFieldIndex.RecordId); }
 		}
 		
 		/// <summary>
@@ -52,7 +52,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// The property is named after the field Tag, not the class, so TagFields.Tag refers to
 			// the column.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TagFieldIndex.Tag); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TagFieldIndex.Tag); }
 		}
 		
 	}

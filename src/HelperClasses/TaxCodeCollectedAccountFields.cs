@@ -13,7 +13,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// AccountRecordId together with TaxCodeId ties one account to one tax code on the
 			// collected side. Filter on both to single out one link.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeCollectedAccountFieldIndex.AccountRecordId); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeCollectedAccountFieldIndex.AccountRecordId); }
 		}
 		
 		/// <summary>
@@ -23,7 +23,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// ChangeCtr belongs to this link entity, not to the tax code or the account it
 			// connects.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeCollectedAccountFieldIndex.ChangeCtr); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeCollectedAccountFieldIndex.ChangeCtr); }
 		}
 		
 		/// <summary>
@@ -32,7 +32,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 TaxCodeId
 		{
 			// TaxCodeId matches TaxCodeFields.RecordId values when joining back to the tax code.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeCollectedAccountFieldIndex.TaxCodeId); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeCollectedAccountFieldIndex.TaxCodeId); }
 		}
 		
 	}

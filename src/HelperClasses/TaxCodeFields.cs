@@ -12,7 +12,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 			// These accessors only describe columns. Values such as CalculationMethod,
 			// RoundingMethod and TaxCodeType are read and compared in the query, and none of them
 			// is checked or worked out here.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.CalculationMethod); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.CalculationMethod); }
 		}
 		
 		/// <summary>
@@ -22,7 +22,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// CardRecordId holds the record id of another entity. Filtering on it links tax codes
 			// to that record.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.CardRecordId); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.CardRecordId); }
 		}
 		
 		/// <summary>
@@ -32,7 +32,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// ChangeCtr appears on every entity in these classes. Build a fresh field per entity,
 			// because a TaxCode ChangeCtr field cannot stand in for another entity's.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.ChangeCtr); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.ChangeCtr); }
 		}
 		
 		/// <summary>Creates a new TaxCodeEntity.Code field instance</summary>
@@ -40,7 +40,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// Code is a separate field from Uid and RecordId, so choose the one the query actually
 			// needs to match on.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.Code); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.Code); }
 		}
 		
 		/// <summary>
@@ -50,13 +50,13 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// CollectedBehaviour and PayedBehaviour are matching fields for the collected and paid
 			// sides. Filters on one side leave the other side unconstrained.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.CollectedBehaviour); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.CollectedBehaviour); }
 		}
 		
 		/// <summary>Creates a new TaxCodeEntity.Description field instance</summary>
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Description
 		{
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.Description); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.Description); }
 		}
 		
 		/// <summary>
@@ -66,13 +66,13 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// IncludeInGstReturn can be used as a predicate to pick out tax codes for return
 			// reporting.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.IncludeInGstReturn); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.IncludeInGstReturn); }
 		}
 		
 		/// <summary>Creates a new TaxCodeEntity.IsSystem field instance</summary>
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 IsSystem
 		{
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.IsSystem); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.IsSystem); }
 		}
 		
 		/// <summary>Creates a new TaxCodeEntity.LastModified field instance</summary>
@@ -80,7 +80,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// LastModified can bound queries by time, for example to find codes changed after a
 			// given moment.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.LastModified); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.LastModified); }
 		}
 		
 		/// <summary>
@@ -88,7 +88,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		/// </summary>
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 PayedBehaviour
 		{
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.PayedBehaviour); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.PayedBehaviour); }
 		}
 		
 		/// <summary>Creates a new TaxCodeEntity.Rate field instance</summary>
@@ -96,7 +96,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// Rate here belongs to the tax code. TaxTransactionComponentFields.Rate is a separate
 			// field on the component entity.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.Rate); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.Rate); }
 		}
 		
 		/// <summary>
@@ -104,7 +104,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		/// </summary>
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 RecordId
 		{
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.RecordId); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.RecordId); }
 		}
 		
 		/// <summary>
@@ -112,7 +112,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		/// </summary>
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 RoundingMethod
 		{
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.RoundingMethod); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.RoundingMethod); }
 		}
 		
 		/// <summary>
@@ -121,7 +121,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 TaxCodeType
 		{
 			// TaxCodeType is compared as a stored value. This class defines no allowed values.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.TaxCodeType); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.TaxCodeType); }
 		}
 		
 		/// <summary>
@@ -131,7 +131,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// Threshold on the tax code is distinct from the Threshold and ThresholdForeign fields
 			// of a transaction component.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.Threshold); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.Threshold); }
 		}
 		
 		/// <summary>Creates a new TaxCodeEntity.Uid field instance</summary>
@@ -139,7 +139,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// Uid is a separate identifier from RecordId. Mixing the two in a join yields no
 			// matches, or wrong ones.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.Uid); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodeFieldIndex.Uid); }
 		}
 		
 	}

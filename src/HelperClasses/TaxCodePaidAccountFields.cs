@@ -13,7 +13,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// This has the same shape as the collected-account class, but it addresses the paid
 			// side's entity. Do not swap the two classes in a filter.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodePaidAccountFieldIndex.AccountRecordId); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodePaidAccountFieldIndex.AccountRecordId); }
 		}
 		
 		/// <summary>
@@ -22,7 +22,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ChangeCtr
 		{
 			// ChangeCtr here counts changes to the paid-account link entity only.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodePaidAccountFieldIndex.ChangeCtr); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodePaidAccountFieldIndex.ChangeCtr); }
 		}
 		
 		/// <summary>
@@ -32,7 +32,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// TaxCodeId joins to the tax code's RecordId, in the same way as on the collected
 			// side.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodePaidAccountFieldIndex.TaxCodeId); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxCodePaidAccountFieldIndex.TaxCodeId); }
 		}
 		
 	}

@@ -13,7 +13,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// ChangeCtr is specific to the tax table entity. Build it through this class, not
 			// through TaxTableDataFields.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTableFieldIndex.ChangeCtr); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTableFieldIndex.ChangeCtr); }
 		}
 		
 		/// <summary>
@@ -23,7 +23,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// Description is free text, so match it with string predicates rather than using it as
 			// a key.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTableFieldIndex.Description); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTableFieldIndex.Description); }
 		}
 		
 		/// <summary>Creates a new TaxTableEntity.LastModified field instance</summary>
@@ -31,7 +31,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// LastModified and RevisionDate are separate fields, and filtering by one says nothing
 			// about the other.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTableFieldIndex.LastModified); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTableFieldIndex.LastModified); }
 		}
 		
 		/// <summary>
@@ -41,7 +41,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// TaxTableLineFields.TaxTableId refers to values of this RecordId, which links lines
 			// to their table.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTableFieldIndex.RecordId); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTableFieldIndex.RecordId); }
 		}
 		
 		/// <summary>
@@ -51,14 +51,14 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// RevisionDate exists on both TaxTable and TaxTableData. Each accessor addresses its
 			// own entity's column.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTableFieldIndex.RevisionDate); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTableFieldIndex.RevisionDate); }
 		}
 		
 		/// <summary>Creates a new TaxTableEntity.Uid field instance</summary>
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Uid
 		{
 			// Uid is an identifier kept separate from RecordId.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTableFieldIndex.Uid); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTableFieldIndex.Uid); }
 		}
 		
 	}

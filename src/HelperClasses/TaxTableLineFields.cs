@@ -13,7 +13,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// Field accessors for single lines of a tax table. Every call returns a new field
 			// instance.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTableLineFieldIndex.ChangeCtr); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTableLineFieldIndex.ChangeCtr); }
 		}
 		
 		/// <summary>Creates a new TaxTableLineEntity.HighEnd field instance</summary>
@@ -21,7 +21,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// HighEnd and LowEnd are separate columns. A range lookup compares the amount against
 			// both, for example LowEnd <= amount and amount <= HighEnd.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTableLineFieldIndex.HighEnd); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTableLineFieldIndex.HighEnd); }
 		}
 		
 		/// <summary>Creates a new TaxTableLineEntity.LowEnd field instance</summary>
@@ -29,7 +29,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// The code here places no ordering rule between LowEnd and HighEnd. Any such check is
 			// up to the data.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTableLineFieldIndex.LowEnd); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTableLineFieldIndex.LowEnd); }
 		}
 		
 		/// <summary>
@@ -38,7 +38,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 RecordId
 		{
 			// RecordId identifies the line. TaxTableId identifies the table the line belongs to.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTableLineFieldIndex.RecordId); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTableLineFieldIndex.RecordId); }
 		}
 		
 		/// <summary>
@@ -48,13 +48,13 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// TaxAmount and TaxRate are both columns on the line, and a query can select either or
 			// both.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTableLineFieldIndex.TaxAmount); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTableLineFieldIndex.TaxAmount); }
 		}
 		
 		/// <summary>Creates a new TaxTableLineEntity.TaxRate field instance</summary>
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 TaxRate
 		{
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTableLineFieldIndex.TaxRate); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTableLineFieldIndex.TaxRate); }
 		}
 		
 		/// <summary>
@@ -64,7 +64,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// TaxTableId matches TaxTableFields.RecordId values. Filter on it to restrict lines to
 			// one table.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTableLineFieldIndex.TaxTableId); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTableLineFieldIndex.TaxTableId); }
 		}
 		
 	}

@@ -13,7 +13,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// Field accessors for the parts of a tax transaction. Amounts come in base and foreign
 			// pairs, and each field of a pair is its own column.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.AccountId); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.AccountId); }
 		}
 		
 		/// <summary>
@@ -23,7 +23,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// Amount and AmountForeign are different columns. A filter on one leaves the other
 			// unconstrained.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.Amount); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.Amount); }
 		}
 		
 		/// <summary>
@@ -33,7 +33,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// AmountForeign sits beside ForeignCurrencyId. Comparing foreign amounts across rows
 			// without also filtering ForeignCurrencyId can mix currencies.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.AmountForeign); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.AmountForeign); }
 		}
 		
 		/// <summary>
@@ -43,7 +43,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// CalculatedTaxAmount is a stored column. Nothing is calculated when this field is
 			// read.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.CalculatedTaxAmount); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.CalculatedTaxAmount); }
 		}
 		
 		/// <summary>
@@ -53,7 +53,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// CalculatedTaxAmountForeign pairs with CalculatedTaxAmount in the same way
 			// AmountForeign pairs with Amount.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.CalculatedTaxAmountForeign); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.CalculatedTaxAmountForeign); }
 		}
 		
 		/// <summary>
@@ -62,7 +62,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ChangeCtr
 		{
 			// ChangeCtr counts changes to this component entity alone.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.ChangeCtr); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.ChangeCtr); }
 		}
 		
 		/// <summary>
@@ -72,7 +72,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// ForeignCurrencyId identifies the currency of every ...Foreign column on the same
 			// row.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.ForeignCurrencyId); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.ForeignCurrencyId); }
 		}
 		
 		/// <summary>Creates a new TaxTransactionComponentEntity.Rate field instance</summary>
@@ -80,7 +80,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// Rate belongs to the component, so it may differ from the Rate column on the tax
 			// code.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.Rate); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.Rate); }
 		}
 		
 		/// <summary>
@@ -89,7 +89,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 RecordId
 		{
 			// RecordId identifies the component row itself.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.RecordId); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.RecordId); }
 		}
 		
 		/// <summary>
@@ -99,7 +99,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// TaxBasisAmount and TaxBasisAmountForeign are a pair, following the same base and
 			// foreign split as the other amounts.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.TaxBasisAmount); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.TaxBasisAmount); }
 		}
 		
 		/// <summary>
@@ -108,7 +108,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 TaxBasisAmountForeign
 		{
 			// Use TaxBasisAmountForeign together with ForeignCurrencyId when comparing rows.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.TaxBasisAmountForeign); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.TaxBasisAmountForeign); }
 		}
 		
 		/// <summary>
@@ -118,7 +118,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// TaxCodeId is held per component and can be filtered apart from the parent
 			// transaction's TaxCodeId.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.TaxCodeId); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.TaxCodeId); }
 		}
 		
 		/// <summary>
@@ -128,7 +128,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// TaxTransactionId joins a component to TaxTransactionFields.RecordId. One transaction
 			// can have several matching components.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.TaxTransactionId); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.TaxTransactionId); }
 		}
 		
 		/// <summary>
@@ -138,7 +138,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// Threshold and ThresholdForeign are a base and foreign pair. Each is distinct from
 			// TaxCodeFields.Threshold.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.Threshold); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.Threshold); }
 		}
 		
 		/// <summary>
@@ -147,7 +147,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ThresholdForeign
 		{
 			// ThresholdForeign uses the currency given by ForeignCurrencyId on the same row.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.ThresholdForeign); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.ThresholdForeign); }
 		}
 		
 		/// <summary>Creates a new TaxTransactionComponentEntity.Type field instance</summary>
@@ -155,7 +155,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// The property is named Type after the column. Refer to it through this class to avoid
 			// confusion with System.Type.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.Type); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionComponentFieldIndex.Type); }
 		}
 		
 	}

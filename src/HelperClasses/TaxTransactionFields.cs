@@ -13,7 +13,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// ChangeCtr belongs to the transaction entity only. Its components carry their own
 			// ChangeCtr.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionFieldIndex.ChangeCtr); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionFieldIndex.ChangeCtr); }
 		}
 		
 		/// <summary>Creates a new TaxTransactionEntity.Date field instance</summary>
@@ -21,7 +21,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// Date can bound transactions to a period, for example with a range predicate on both
 			// ends.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionFieldIndex.Date); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionFieldIndex.Date); }
 		}
 		
 		/// <summary>
@@ -31,7 +31,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// IsCollected splits transactions into collected and not collected. Filtering on it
 			// does not filter the related components.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionFieldIndex.IsCollected); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionFieldIndex.IsCollected); }
 		}
 		
 		/// <summary>
@@ -40,7 +40,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 RecordId
 		{
 			// TaxTransactionComponentFields.TaxTransactionId refers to values of this RecordId.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionFieldIndex.RecordId); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionFieldIndex.RecordId); }
 		}
 		
 		/// <summary>
@@ -50,7 +50,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// TaxCodeId on the transaction is a different field from TaxCodeId on its components.
 			// The two can be filtered independently.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionFieldIndex.TaxCodeId); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TaxTransactionFieldIndex.TaxCodeId); }
 		}
 		
 	}

@@ -12,7 +12,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ChangeCtr
 		{
 			// Field accessors for payment terms. Each read builds a new field.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TermFieldIndex.ChangeCtr); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TermFieldIndex.ChangeCtr); }
 		}
 		
 		/// <summary>
@@ -22,7 +22,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// ChargeForLatePayment and DiscountForEarlyPayment are separate columns, and a filter
 			// on one says nothing about the other.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TermFieldIndex.ChargeForLatePayment); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TermFieldIndex.ChargeForLatePayment); }
 		}
 		
 		/// <summary>
@@ -30,7 +30,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		/// </summary>
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 DiscountForEarlyPayment
 		{
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TermFieldIndex.DiscountForEarlyPayment); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TermFieldIndex.DiscountForEarlyPayment); }
 		}
 		
 		/// <summary>
@@ -40,7 +40,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// NumberOfDaysForBalanceDue and NumberOfDaysForDiscount are day counts kept in
 			// separate columns. No ordering between them is enforced here.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TermFieldIndex.NumberOfDaysForBalanceDue); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TermFieldIndex.NumberOfDaysForBalanceDue); }
 		}
 		
 		/// <summary>
@@ -50,7 +50,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// To find terms whose discount window ends before the balance is due, compare this
 			// field with NumberOfDaysForBalanceDue in the query.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TermFieldIndex.NumberOfDaysForDiscount); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TermFieldIndex.NumberOfDaysForDiscount); }
 		}
 		
 		/// <summary>
@@ -60,7 +60,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// PaymentType is compared as a stored value. This class defines no set of allowed
 			// values.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TermFieldIndex.PaymentType); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TermFieldIndex.PaymentType); }
 		}
 		
 		/// <summary>
@@ -69,7 +69,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 RecordId
 		{
 			// RecordId identifies the term row.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TermFieldIndex.RecordId); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TermFieldIndex.RecordId); }
 		}
 		
 	}

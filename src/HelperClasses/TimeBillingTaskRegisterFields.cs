@@ -13,7 +13,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// Field accessors for monthly time-billing task figures. Each read builds a new field
 			// instance.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TimeBillingTaskRegisterFieldIndex.ChangeCtr); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TimeBillingTaskRegisterFieldIndex.ChangeCtr); }
 		}
 		
 		/// <summary>
@@ -23,7 +23,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// CostOfSales and Sales are separate columns. A margin such as Sales minus CostOfSales
 			// has to be built in the query or in the caller.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TimeBillingTaskRegisterFieldIndex.CostOfSales); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TimeBillingTaskRegisterFieldIndex.CostOfSales); }
 		}
 		
 		/// <summary>
@@ -33,7 +33,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// Month is the period column. Queries over one register usually filter on Month
 			// together with TimeBillingTaskRegistersId.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TimeBillingTaskRegisterFieldIndex.Month); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TimeBillingTaskRegisterFieldIndex.Month); }
 		}
 		
 		/// <summary>
@@ -43,7 +43,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// RecordId identifies the monthly row, while TimeBillingTaskRegistersId refers to its
 			// owner.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TimeBillingTaskRegisterFieldIndex.RecordId); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TimeBillingTaskRegisterFieldIndex.RecordId); }
 		}
 		
 		/// <summary>
@@ -53,7 +53,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// Sales is summed or compared as stored, and nothing is worked out when this field is
 			// read.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TimeBillingTaskRegisterFieldIndex.Sales); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TimeBillingTaskRegisterFieldIndex.Sales); }
 		}
 		
 		/// <summary>
@@ -63,7 +63,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// The plural name TimeBillingTaskRegistersId is the real column name, so use it
 			// exactly as it stands.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TimeBillingTaskRegisterFieldIndex.TimeBillingTaskRegistersId); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TimeBillingTaskRegisterFieldIndex.TimeBillingTaskRegistersId); }
 		}
 		
 		/// <summary>
@@ -73,7 +73,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		{
 			// Units is its own column. Per-unit figures such as Sales divided by Units can divide
 			// by zero when Units is 0.
-			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TimeBillingTaskRegisterFieldIndex.Units); }
+			get	{ return global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ModelInfoProviderSingleton.GetInstance().CreateField2(TimeBillingTaskRegisterFieldIndex.Units); }
 		}
 		
 	}

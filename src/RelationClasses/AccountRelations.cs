@@ -469,4 +469,88 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses
 		}
 
 	}
+
+	/// <summary>Static class which is used for providing relationship instances which are re-used internally for syncing</summary>
+	internal static class StaticAccountRelations
+	{
+		/// <summary>
+		/// Each static field is built once, on first use of this class, from a throwaway
+		/// AccountRelations instance; after that the same instance is shared by every caller.
+		/// </summary>
+		internal static readonly IEntityRelation AccountBalanceForeignEntityUsingAccountIdStatic = new AccountRelations().AccountBalanceForeignEntityUsingAccountId;
+		internal static readonly IEntityRelation BankFeedCategorySuggestionDismissalEntityUsingAccountIdStatic = new AccountRelations().BankFeedCategorySuggestionDismissalEntityUsingAccountId;
+		internal static readonly IEntityRelation CategoryBalanceEntityUsingAccountIdStatic = new AccountRelations().CategoryBalanceEntityUsingAccountId;
+		internal static readonly IEntityRelation CategoryRegisterEntityUsingAccountIdStatic = new AccountRelations().CategoryRegisterEntityUsingAccountId;
+		internal static readonly IEntityRelation DraftEntityEntityUsingAccountIdStatic = new AccountRelations().DraftEntityEntityUsingAccountId;
+		internal static readonly IEntityRelation DraftEntityLineEntityUsingAccountIdStatic = new AccountRelations().DraftEntityLineEntityUsingAccountId;
+		/// <summary>
+		/// Both directions of the parent self-relation are kept as statics (see also
+		/// AccountEntityUsingRecordIdParentPtrStatic), so either side can be synced.
+		/// </summary>
+		internal static readonly IEntityRelation AccountEntityUsingParentPtrStatic = new AccountRelations().AccountEntityUsingParentPtr;
+		internal static readonly IEntityRelation AccountBalanceEntityUsingAccountIdStatic = new AccountRelations().AccountBalanceEntityUsingAccountId;
+		internal static readonly IEntityRelation AccountBankDetailEntityUsingAccountRecordIdStatic = new AccountRelations().AccountBankDetailEntityUsingAccountRecordId;
+		internal static readonly IEntityRelation AccountBudgetEntityUsingAccountIdStatic = new AccountRelations().AccountBudgetEntityUsingAccountId;
+		internal static readonly IEntityRelation AccountRegisterEntityUsingAccountIdStatic = new AccountRelations().AccountRegisterEntityUsingAccountId;
+		internal static readonly IEntityRelation ActivityEntityUsingIncomeAccountIdStatic = new AccountRelations().ActivityEntityUsingIncomeAccountId;
+		internal static readonly IEntityRelation BankFeedAccountEntityUsingAccountIdStatic = new AccountRelations().BankFeedAccountEntityUsingAccountId;
+		internal static readonly IEntityRelation BankFeedRuleAccountEntityUsingAccountIdStatic = new AccountRelations().BankFeedRuleAccountEntityUsingAccountId;
+		internal static readonly IEntityRelation BankFeedRuleAllocationEntityUsingAccountIdStatic = new AccountRelations().BankFeedRuleAllocationEntityUsingAccountId;
+		internal static readonly IEntityRelation BusinessEventEntityUsingAccountIdStatic = new AccountRelations().BusinessEventEntityUsingAccountId;
+		internal static readonly IEntityRelation BusinessEventLineEntityUsingAccountIdStatic = new AccountRelations().BusinessEventLineEntityUsingAccountId;
+		internal static readonly IEntityRelation BusinessEventLineEntityUsingGainLossAccountIdStatic = new AccountRelations().BusinessEventLineEntityUsingGainLossAccountId;
+		internal static readonly IEntityRelation BusinessEventLineTemplateEntityUsingAccountIdStatic = new AccountRelations().BusinessEventLineTemplateEntityUsingAccountId;
+		internal static readonly IEntityRelation BusinessEventTemplateEntityUsingAccountIdStatic = new AccountRelations().BusinessEventTemplateEntityUsingAccountId;
+		internal static readonly IEntityRelation CompanyDefaultAccountEntityUsingAccountRecordIdStatic = new AccountRelations().CompanyDefaultAccountEntityUsingAccountRecordId;
+		internal static readonly IEntityRelation CompanySettingEntityUsingAchpaymentAccountRecordIdStatic = new AccountRelations().CompanySettingEntityUsingAchpaymentAccountRecordId;
+		internal static readonly IEntityRelation CompanySettingEntityUsingDefaultCustomerAccountRecordIdStatic = new AccountRelations().CompanySettingEntityUsingDefaultCustomerAccountRecordId;
+		internal static readonly IEntityRelation CompanySettingEntityUsingDefaultSupplierAccountRecordIdStatic = new AccountRelations().CompanySettingEntityUsingDefaultSupplierAccountRecordId;
+		internal static readonly IEntityRelation CompanySettingEntityUsingSuperPaymentAccountRecordIdStatic = new AccountRelations().CompanySettingEntityUsingSuperPaymentAccountRecordId;
+		internal static readonly IEntityRelation CustomerSellingDetailEntityUsingIncomeAccountIdStatic = new AccountRelations().CustomerSellingDetailEntityUsingIncomeAccountId;
+		internal static readonly IEntityRelation EmployeePaymentEventLineEntityUsingAccountIdStatic = new AccountRelations().EmployeePaymentEventLineEntityUsingAccountId;
+		internal static readonly IEntityRelation EmployeePaymentEventLineEntityUsingExpenseAccountIdStatic = new AccountRelations().EmployeePaymentEventLineEntityUsingExpenseAccountId;
+		internal static readonly IEntityRelation EmployeePaymentTemplateLineEntityUsingAccountIdStatic = new AccountRelations().EmployeePaymentTemplateLineEntityUsingAccountId;
+		internal static readonly IEntityRelation EmployeePaymentTemplateLineEntityUsingExpenseAccountIdStatic = new AccountRelations().EmployeePaymentTemplateLineEntityUsingExpenseAccountId;
+		internal static readonly IEntityRelation EmployeePayrollDetailEntityUsingWagesExpenseAccountIdStatic = new AccountRelations().EmployeePayrollDetailEntityUsingWagesExpenseAccountId;
+		internal static readonly IEntityRelation IdentifierSequenceEntityUsingAccountIdStatic = new AccountRelations().IdentifierSequenceEntityUsingAccountId;
+		internal static readonly IEntityRelation InventoryTransactionEntityUsingAssetAccountIdStatic = new AccountRelations().InventoryTransactionEntityUsingAssetAccountId;
+		internal static readonly IEntityRelation InventoryTransactionEntityUsingCostOfSalesAccountIdStatic = new AccountRelations().InventoryTransactionEntityUsingCostOfSalesAccountId;
+		internal static readonly IEntityRelation ItemEntityUsingAssetAccountIdStatic = new AccountRelations().ItemEntityUsingAssetAccountId;
+		internal static readonly IEntityRelation ItemEntityUsingCostOfSalesAccountIdStatic = new AccountRelations().ItemEntityUsingCostOfSalesAccountId;
+		internal static readonly IEntityRelation ItemEntityUsingExpenseAccountIdStatic = new AccountRelations().ItemEntityUsingExpenseAccountId;
+		internal static readonly IEntityRelation ItemEntityUsingIncomeAccountIdStatic = new AccountRelations().ItemEntityUsingIncomeAccountId;
+		internal static readonly IEntityRelation JobBalanceEntityUsingAccountIdStatic = new AccountRelations().JobBalanceEntityUsingAccountId;
+		internal static readonly IEntityRelation JobBudgetEntityUsingAccountIdStatic = new AccountRelations().JobBudgetEntityUsingAccountId;
+		internal static readonly IEntityRelation JobRegisterEntityUsingAccountIdStatic = new AccountRelations().JobRegisterEntityUsingAccountId;
+		internal static readonly IEntityRelation JournalLineEntityUsingAccountRecordIdStatic = new AccountRelations().JournalLineEntityUsingAccountRecordId;
+		/// <summary>
+		/// These two entries share a navigator name but hold distinct relation objects, because
+		/// their key fields differ.
+		/// </summary>
+		internal static readonly IEntityRelation NzgstreturnOptionEntityUsingGstinputTaxAdjustmentAccountIdStatic = new AccountRelations().NzgstreturnOptionEntityUsingGstinputTaxAdjustmentAccountId;
+		internal static readonly IEntityRelation NzgstreturnOptionEntityUsingGstoutputTaxAdjustmentAccountIdStatic = new AccountRelations().NzgstreturnOptionEntityUsingGstoutputTaxAdjustmentAccountId;
+		internal static readonly IEntityRelation PayrollCategoryEntityUsingAccountIdStatic = new AccountRelations().PayrollCategoryEntityUsingAccountId;
+		internal static readonly IEntityRelation PayrollCategoryEntityUsingExpenseAccountIdStatic = new AccountRelations().PayrollCategoryEntityUsingExpenseAccountId;
+		internal static readonly IEntityRelation PurchaseOrderLineEntityUsingAccountIdStatic = new AccountRelations().PurchaseOrderLineEntityUsingAccountId;
+		internal static readonly IEntityRelation PurchaseOrderLineTemplateEntityUsingAccountIdStatic = new AccountRelations().PurchaseOrderLineTemplateEntityUsingAccountId;
+		internal static readonly IEntityRelation PurchaseQuoteLineEntityUsingAccountIdStatic = new AccountRelations().PurchaseQuoteLineEntityUsingAccountId;
+		internal static readonly IEntityRelation PurchaseQuoteLineTemplateEntityUsingAccountIdStatic = new AccountRelations().PurchaseQuoteLineTemplateEntityUsingAccountId;
+		internal static readonly IEntityRelation SaleOrderLineEntityUsingAccountIdStatic = new AccountRelations().SaleOrderLineEntityUsingAccountId;
+		internal static readonly IEntityRelation SaleOrderLineTemplateEntityUsingAccountIdStatic = new AccountRelations().SaleOrderLineTemplateEntityUsingAccountId;
+		internal static readonly IEntityRelation SaleQuoteLineEntityUsingAccountIdStatic = new AccountRelations().SaleQuoteLineEntityUsingAccountId;
+		internal static readonly IEntityRelation SaleQuoteLineTemplateEntityUsingAccountIdStatic = new AccountRelations().SaleQuoteLineTemplateEntityUsingAccountId;
+		internal static readonly IEntityRelation SupplierBuyingDetailEntityUsingExpenseAccountIdStatic = new AccountRelations().SupplierBuyingDetailEntityUsingExpenseAccountId;
+		internal static readonly IEntityRelation TaxCodeCollectedAccountEntityUsingAccountRecordIdStatic = new AccountRelations().TaxCodeCollectedAccountEntityUsingAccountRecordId;
+		internal static readonly IEntityRelation TaxCodePaidAccountEntityUsingAccountRecordIdStatic = new AccountRelations().TaxCodePaidAccountEntityUsingAccountRecordId;
+		internal static readonly IEntityRelation TaxTransactionComponentEntityUsingAccountIdStatic = new AccountRelations().TaxTransactionComponentEntityUsingAccountId;
+		internal static readonly IEntityRelation ProfitSplitAllocationEntityUsingCurrentEarningsAccountRecordIdStatic = new AccountRelations().ProfitSplitAllocationEntityUsingCurrentEarningsAccountRecordId;
+		internal static readonly IEntityRelation ProfitSplitAllocationEntityUsingRetainedEarningsAccountRecordIdStatic = new AccountRelations().ProfitSplitAllocationEntityUsingRetainedEarningsAccountRecordId;
+		internal static readonly IEntityRelation CurrencyEntityUsingForeignCurrencyIdStatic = new AccountRelations().CurrencyEntityUsingForeignCurrencyId;
+		/// <summary>
+		/// The parent side of the parent/child relation;
+		/// AccountEntityUsingParentPtrStatic above is the child-collection side.
+		/// </summary>
+		internal static readonly IEntityRelation AccountEntityUsingRecordIdParentPtrStatic = new AccountRelations().AccountEntityUsingRecordIdParentPtr;
+		internal static readonly IEntityRelation TaxCodeEntityUsingTaxCodeRecordIdStatic = new AccountRelations().TaxCodeEntityUsingTaxCodeRecordId;
+	}
 }

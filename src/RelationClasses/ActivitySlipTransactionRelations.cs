@@ -1,3 +1,4 @@
+using SD.LLBLGen.Pro.ORMSupportClasses;
 using VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses;
 
 namespace VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses
@@ -55,5 +56,19 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses
 			// by name needs the name that matches the entity in question.
 			get	{ return ModelInfoProviderSingleton.GetInstance().CreateRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Card", false, new[] { VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.CardFields.RecordId, VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.ActivitySlipTransactionFields.CustomerId }); }
 		}
+	}
+
+	/// <summary>Static relation factory implementation to facilitate kickstarting relations without using an instance.</summary>
+	internal static class StaticActivitySlipTransactionRelations
+	{
+		/// <summary>
+		/// Built once when the class is first touched; each field holds one shared relation
+		/// instance instead of creating one per use.
+		/// </summary>
+		internal static readonly IEntityRelation ActivitySlipTransactionLineEntityUsingActivitySlipTransactionIdStatic = new ActivitySlipTransactionRelations().ActivitySlipTransactionLineEntityUsingActivitySlipTransactionId;
+		internal static readonly IEntityRelation BusinessEventEntityUsingActivitySlipTransactionIdStatic = new ActivitySlipTransactionRelations().BusinessEventEntityUsingActivitySlipTransactionId;
+		internal static readonly IEntityRelation SaleOrderEntityUsingActivitySlipTransactionIdStatic = new ActivitySlipTransactionRelations().SaleOrderEntityUsingActivitySlipTransactionId;
+		internal static readonly IEntityRelation SaleQuoteEntityUsingActivitySlipTransactionIdStatic = new ActivitySlipTransactionRelations().SaleQuoteEntityUsingActivitySlipTransactionId;
+		internal static readonly IEntityRelation CardEntityUsingCustomerIdStatic = new ActivitySlipTransactionRelations().CardEntityUsingCustomerId;
 	}
 }

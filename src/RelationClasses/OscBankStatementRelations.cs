@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using VALNEVIK.Brivodex.Domain.LLBLGen;
-using VALNEVIK.Brivodex.Domain.LLBLGen.DaoClasses;
 using VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses;
 using VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses;
 using VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses;

@@ -1,0 +1,9 @@
+namespace VALNEVIK.Brivodex.Domain.LLBLGen.API
+{
+	/// <summary>
+	/// Public Visibility for interface ISAPIBankFeedJournalLine 
+	/// </summary>
+	public partial interface ISAPIBankFeedJournalLine
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace VALNEVIK.Brivodex.API.BankFeeds
+{
+	/// <summary>
+	/// An error in a bank transaction operation.
+	/// </summary>
+	public interface IBankTransactionOperationError
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace VALNEVIK.Brivodex.API.BankFeeds
+{
+	/// <summary>
+	/// The invoice numbers one payment settles.
+	/// </summary>
+	public interface IInvoiceNumbersFromPayment
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace VALNEVIK.Brivodex.API.BankFeeds
+{
+	/// <summary>
+	/// Two bank feed transactions that could make one transfer.
+	/// </summary>
+	public interface IMatchMultiBankTransactionsToCreateTransfer
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace VALNEVIK.Brivodex.API.BankFeeds
+{
+	/// <summary>
+	/// A business event with a balance still due.
+	/// </summary>
+	public interface IOpenBusinessEvent
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace VALNEVIK.Brivodex.API.Entities
+{
+	/// <summary>
+	/// A user role.
+	/// </summary>
+	public interface IRole
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace VALNEVIK.Brivodex.API.Enums
+{
+	/// <summary>
+	/// Status of a sale.
+	/// </summary>
+	public enum SaleStatus
+	{
+	}
+}

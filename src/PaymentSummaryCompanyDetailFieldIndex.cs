@@ -1,0 +1,29 @@
+namespace VALNEVIK.Brivodex.Domain.LLBLGen
+{
+	/// <summary>Field Index enum for PaymentSummaryCompanyDetail</summary>
+	public enum PaymentSummaryCompanyDetailFieldIndex
+	{
+		///<summary>ChangeCtr. </summary>
+		ChangeCtr,
+		///<summary>City. </summary>
+		City,
+		///<summary>CompanyName. </summary>
+		CompanyName,
+		///<summary>Country. </summary>
+		Country,
+		///<summary>Postcode. </summary>
+		Postcode,
+		///<summary>RecordId. </summary>
+		RecordId,
+		///<summary>State. </summary>
+		State,
+		///<summary>StreetAddress1. </summary>
+		StreetAddress1,
+		///<summary>StreetAddress2. </summary>
+		StreetAddress2,
+		///<summary>TradingName. </summary>
+		TradingName,
+		/// <summary>AmountOfFields. 10 fields.</summary>
+		AmountOfFields
+	};
+}

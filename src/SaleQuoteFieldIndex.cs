@@ -1,0 +1,71 @@
+namespace VALNEVIK.Brivodex.Domain.LLBLGen
+{
+	/// <summary>Field Index enum for SaleQuote</summary>
+	public enum SaleQuoteFieldIndex
+	{
+		///<summary>ActivitySlipTransactionId. </summary>
+		ActivitySlipTransactionId,
+		///<summary>Address. </summary>
+		Address,
+		///<summary>CachedAmount. </summary>
+		CachedAmount,
+		///<summary>CachedAmountForeign. </summary>
+		CachedAmountForeign,
+		///<summary>CachedTaxAmount. </summary>
+		CachedTaxAmount,
+		///<summary>CachedTaxAmountForeign. </summary>
+		CachedTaxAmountForeign,
+		///<summary>CardId. </summary>
+		CardId,
+		///<summary>CategoryId. </summary>
+		CategoryId,
+		///<summary>ChangeCtr. </summary>
+		ChangeCtr,
+		///<summary>Comment. </summary>
+		Comment,
+		///<summary>CurrencyExchangeRate. </summary>
+		CurrencyExchangeRate,
+		///<summary>DateOccurred. </summary>
+		DateOccurred,
+		///<summary>DeclinedReason. </summary>
+		DeclinedReason,
+		///<summary>DeliveryAction. </summary>
+		DeliveryAction,
+		///<summary>DeliveryIntention. </summary>
+		DeliveryIntention,
+		///<summary>Description. </summary>
+		Description,
+		///<summary>ForeignCurrencyCode. </summary>
+		ForeignCurrencyCode,
+		///<summary>ForeignCurrencyId. </summary>
+		ForeignCurrencyId,
+		///<summary>LastModified. </summary>
+		LastModified,
+		///<summary>Memo. </summary>
+		Memo,
+		///<summary>PreviousStatus. </summary>
+		PreviousStatus,
+		///<summary>PromisedDate. </summary>
+		PromisedDate,
+		///<summary>RecordId. </summary>
+		RecordId,
+		///<summary>ReferenceForCard. </summary>
+		ReferenceForCard,
+		///<summary>ReferralSourceId. </summary>
+		ReferralSourceId,
+		///<summary>SalesPersonId. </summary>
+		SalesPersonId,
+		///<summary>ShippingMethodId. </summary>
+		ShippingMethodId,
+		///<summary>SourceTemplateId. </summary>
+		SourceTemplateId,
+		///<summary>Status. </summary>
+		Status,
+		///<summary>TermsId. </summary>
+		TermsId,
+		///<summary>Uid. </summary>
+		Uid,
+		/// <summary>AmountOfFields. 31 fields.</summary>
+		AmountOfFields
+	};
+}
