@@ -99,35 +99,59 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		}
 	}
 
-	/// <summary>Base of the model's metadata provider: field metadata, fields and relations.</summary>
+	/// <summary>Base of the field info provider: field metadata and fields.</summary>
 	[Serializable]
-	public abstract class ModelInfoProviderBase : IModelInfoProvider
+	public abstract class FieldInfoProviderBase : IFieldInfoProvider
 	{
-		private FieldInfoStore _store = new FieldInfoStore();
+		/// <summary>The field metadata registered.</summary>
+		internal FieldInfoStore Store = new FieldInfoStore();
 
-		/// <summary>Prepares empty stores; runs before any entity is registered.</summary>
-		protected void InitClass()
+		/// <summary>Prepares empty stores for the number of entities given.</summary>
+		protected void InitClass(int numberOfElements)
 		{
-			_store = new FieldInfoStore();
+			Store = new FieldInfoStore();
 		}
 
 		/// <summary>Ties a field index enum type to the entity whose fields it numbers.</summary>
 		protected void AddFieldIndexEnumForElementName(Type fieldIndexEnumType, string elementName)
 		{
-			_store.AddFieldIndexEnumForElementName(fieldIndexEnumType, elementName);
+			Store.AddFieldIndexEnumForElementName(fieldIndexEnumType, elementName);
 		}
 
 		/// <summary>Registers the metadata of one field of an entity.</summary>
 		protected void AddElementFieldInfo(string elementName, string fieldName, Type dataType, bool isPrimaryKey, bool isForeignKey, bool isReadOnly,
 			bool isNullable, int fieldIndex, int maxLength, byte scale, byte precision)
 		{
-			_store.AddElementFieldInfo(new ElementFieldInfo(elementName, fieldName, dataType, isPrimaryKey, isForeignKey, isReadOnly, isNullable, fieldIndex, maxLength, scale, precision));
+			Store.AddElementFieldInfo(new ElementFieldInfo(elementName, fieldName, dataType, isPrimaryKey, isForeignKey, isReadOnly, isNullable, fieldIndex, maxLength, scale, precision));
+		}
+
+		/// <summary>Builds the per-entity field structures from everything registered; runs last.</summary>
+		protected void ConstructElementFieldStructures(IInheritanceInfoProvider inheritanceInfoProvider)
+		{
+			Store.Build();
+		}
+
+		/// <inheritdoc />
+		public EntityField2 CreateField2(Enum fieldIndex)
+		{
+			return Store.CreateField2(fieldIndex);
+		}
+	}
+
+	/// <summary>Base of the model's metadata provider: field metadata, fields and relations.</summary>
+	[Serializable]
+	public abstract class ModelInfoProviderBase : FieldInfoProviderBase, IModelInfoProvider
+	{
+		/// <summary>Prepares empty stores; runs before any entity is registered.</summary>
+		protected void InitClass()
+		{
+			Store = new FieldInfoStore();
 		}
 
 		/// <summary>Builds the lookup structures from everything registered; runs last.</summary>
 		protected void BuildInternalStructures()
 		{
-			_store.Build();
+			Store.Build();
 		}
 
 		/// <inheritdoc />
@@ -144,26 +168,20 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		/// <inheritdoc />
 		public IEntityFields2 GetEntityFields(string entityName)
 		{
-			IEntityFieldCore[] fields = _store.CreateEntityFields(entityName);
+			IEntityFieldCore[] fields = Store.CreateEntityFields(entityName);
 			return fields == null ? null : new EntityFields2(fields, this, null);
 		}
 
 		/// <inheritdoc />
 		public IFieldInfo GetFieldInfo(Enum fieldIndex)
 		{
-			return _store.GetFieldInfo(fieldIndex);
+			return Store.GetFieldInfo(fieldIndex);
 		}
 
 		/// <inheritdoc />
 		public IFieldInfo GetFieldInfo(string entityName, string fieldName)
 		{
-			return _store.GetFieldInfo(entityName, fieldName);
-		}
-
-		/// <inheritdoc />
-		public EntityField2 CreateField2(Enum fieldIndex)
-		{
-			return _store.CreateField2(fieldIndex);
+			return Store.GetFieldInfo(entityName, fieldName);
 		}
 
 		/// <inheritdoc />
@@ -188,44 +206,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public IEntityFactoryCore GetEntityFactory(string entityName, object[] fieldValues, Dictionary<string, int> entityFieldStartIndexesPerEntity)
 		{
 			return null;
-		}
-	}
-
-	/// <summary>Base of the field info provider: field metadata and fields.</summary>
-	[Serializable]
-	public abstract class FieldInfoProviderBase : IFieldInfoProvider
-	{
-		private FieldInfoStore _store = new FieldInfoStore();
-
-		/// <summary>Prepares empty stores for the number of entities given.</summary>
-		protected void InitClass(int numberOfElements)
-		{
-			_store = new FieldInfoStore();
-		}
-
-		/// <summary>Ties a field index enum type to the entity whose fields it numbers.</summary>
-		protected void AddFieldIndexEnumForElementName(Type fieldIndexEnumType, string elementName)
-		{
-			_store.AddFieldIndexEnumForElementName(fieldIndexEnumType, elementName);
-		}
-
-		/// <summary>Registers the metadata of one field of an entity.</summary>
-		protected void AddElementFieldInfo(string elementName, string fieldName, Type dataType, bool isPrimaryKey, bool isForeignKey, bool isReadOnly,
-			bool isNullable, int fieldIndex, int maxLength, byte scale, byte precision)
-		{
-			_store.AddElementFieldInfo(new ElementFieldInfo(elementName, fieldName, dataType, isPrimaryKey, isForeignKey, isReadOnly, isNullable, fieldIndex, maxLength, scale, precision));
-		}
-
-		/// <summary>Builds the per-entity field structures from everything registered; runs last.</summary>
-		protected void ConstructElementFieldStructures(IInheritanceInfoProvider inheritanceInfoProvider)
-		{
-			_store.Build();
-		}
-
-		/// <inheritdoc />
-		public EntityField2 CreateField2(Enum fieldIndex)
-		{
-			return _store.CreateField2(fieldIndex);
 		}
 	}
 
