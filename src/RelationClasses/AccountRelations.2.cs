@@ -63,7 +63,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses
 		{
 			// This is a self-relation read from the child side: ParentPtr on one account points at
 			// RecordId on its parent, so a top-level account has no row to join to.
-			get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.ManyToOne, "ParentAccount", true, new[] { AccountFields.ParentPtr, AccountFields.RecordId }); }
+			get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.ManyToOne, "ParentAccount", false, new[] { AccountFields.ParentPtr, AccountFields.RecordId }); }
 		}
 
 		/// <summary>Returns a new IEntityRelation object, between AccountEntity and AccountBalanceEntity over the 1:n relation they have, using the relation between the fields: Account.RecordId - AccountBalance.AccountId</summary>
@@ -416,7 +416,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses
 		{
 			// This is m:1, so the fields run foreign key first (Account.ForeignCurrencyId) and
 			// then Currency's primary key.
-			get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.ManyToOne, "Currency", true, new[] { AccountFields.ForeignCurrencyId, CurrencyFields.RecordId }); }
+			get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.ManyToOne, "Currency", false, new[] { AccountFields.ForeignCurrencyId, CurrencyFields.RecordId }); }
 		}
 
 		/// <summary>Returns a new IEntityRelation object, between AccountEntity and AccountEntity over the 1:n relation they have, using the relation between the fields: Account.RecordId - Account.ParentRecordId</summary>
