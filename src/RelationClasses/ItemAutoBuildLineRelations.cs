@@ -17,13 +17,13 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses {
         }
 
         /// <summary>
-        /// Returns a new IEntityRelation object, between ItemAutoBuildLineEntity and ItemAutoBuildEntity over the 1:1 relation they have, using the relation between the fields:
+        /// Returns a new IEntityRelation object, between ItemAutoBuildLineEntity and ItemAutoBuildEntity over the m:1 relation they have, using the relation between the fields:
         /// ItemAutoBuildLine.BuiltItemId - ItemAutoBuild.RecordId
         /// </summary>
         public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation ItemAutoBuildEntityUsingBuiltItemId {
             // The owning auto-build is joined on BuiltItemId against ItemAutoBuild.RecordId, which
             // is the opposite of ItemAutoBuildRelations.ItemAutoBuildLineEntityUsingBuiltItemId.
-            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, "ItemAutoBuild", false, new[] { ItemAutoBuildFields.RecordId, ItemAutoBuildLineFields.BuiltItemId } );}
+            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "ItemAutoBuild", false, new[] { ItemAutoBuildFields.RecordId, ItemAutoBuildLineFields.BuiltItemId } );}
         }
     }
 

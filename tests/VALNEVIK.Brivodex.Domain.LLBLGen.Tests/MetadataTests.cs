@@ -47,6 +47,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.Tests
 			Assert.True(toTimesheets.StartEntityIsPkSide);
 			Assert.Equal("CardEntity.RecordId", FullName(Assert.Single(toTimesheets.PrimaryKeyFields)));
 			Assert.Equal("TimesheetEntity.EmpCardRecordId", FullName(Assert.Single(toTimesheets.ForeignKeyFields)));
+			Assert.Equal(RelationType.ManyToOne, new ItemAutoBuildLineRelations().ItemAutoBuildEntityUsingBuiltItemId.TypeOfRelation);
 
 			// The navigator syncs its key through the internal StaticAccountRelations copy.
 			var currency = new CurrencyEntity(3);
