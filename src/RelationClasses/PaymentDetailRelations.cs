@@ -42,7 +42,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityRelation object, between PaymentDetailEntity and PaymentMethodEntity over the 1:1 relation they have, using the relation between the fields: PaymentDetail.PaymentMethodId - PaymentMethod.RecordId</summary>
+		/// <summary>Returns a new IEntityRelation object, between PaymentDetailEntity and PaymentMethodEntity over the m:1 relation they have, using the relation between the fields: PaymentDetail.PaymentMethodId - PaymentMethod.RecordId</summary>
 		public virtual IEntityRelation PaymentMethodEntityUsingPaymentMethodId
 		{
 			get
@@ -50,7 +50,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses
 				// This is the reverse view of
 				// PaymentMethodRelations.PaymentDetailEntityUsingPaymentMethodId, so it uses the
 				// same pair of fields.
-				return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.OneToOne, "PaymentMethod", false, new[] { PaymentMethodFields.RecordId, PaymentDetailFields.PaymentMethodId });
+				return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.ManyToOne, "PaymentMethod", false, new[] { PaymentMethodFields.RecordId, PaymentDetailFields.PaymentMethodId });
 			}
 		}
 

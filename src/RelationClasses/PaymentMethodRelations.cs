@@ -39,7 +39,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses
 		{
 			get
 			{
-				// This is the inverse of the 1:1 PaymentMethod link declared from PaymentDetail;
+				// This is the inverse of the m:1 PaymentMethod link declared from PaymentDetail;
 				// both must name the same fields.
 				return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.OneToMany, "PaymentDetails", true, new[] { PaymentMethodFields.RecordId, PaymentDetailFields.PaymentMethodId });
 			}
