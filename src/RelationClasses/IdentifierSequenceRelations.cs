@@ -7,7 +7,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses {
     public class IdentifierSequenceRelations: SD.LLBLGen.Pro.ORMSupportClasses.RelationFactory {
 
         /// <summary>
-        /// Returns a new IEntityRelation object, between IdentifierSequenceEntity and AccountEntity over the 1:1 relation they have, using the relation between the fields:
+        /// Returns a new IEntityRelation object, between IdentifierSequenceEntity and AccountEntity over the m:1 relation they have, using the relation between the fields:
         /// IdentifierSequence.AccountId - Account.RecordId
         /// </summary>
         public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation AccountEntityUsingAccountId {
@@ -15,17 +15,17 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses {
             // second, so the relation runs from IdentifierSequence out to the Account it points
             // at. "Account" is the navigator name on this entity; the false flag marks this end as
             // not holding the primary key.
-            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, "Account", false, new[] { AccountFields.RecordId, IdentifierSequenceFields.AccountId } );}
+            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Account", false, new[] { AccountFields.RecordId, IdentifierSequenceFields.AccountId } );}
         }
 
         /// <summary>
-        /// Returns a new IEntityRelation object, between IdentifierSequenceEntity and SequenceNumberEntity over the 1:1 relation they have, using the relation between the fields:
+        /// Returns a new IEntityRelation object, between IdentifierSequenceEntity and SequenceNumberEntity over the m:1 relation they have, using the relation between the fields:
         /// IdentifierSequence.SequenceNumberId - SequenceNumber.RecordId
         /// </summary>
         public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation SequenceNumberEntityUsingSequenceNumberId {
             // Same shape as the Account relation: SequenceNumber's key first, this entity's
             // SequenceNumberId second, with the navigator named "SequenceNumber".
-            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, "SequenceNumber", false, new[] { SequenceNumberFields.RecordId, IdentifierSequenceFields.SequenceNumberId } );}
+            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "SequenceNumber", false, new[] { SequenceNumberFields.RecordId, IdentifierSequenceFields.SequenceNumberId } );}
         }
     }
 

@@ -28,32 +28,32 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses {
         }
 
         /// <summary>
-        /// Returns a new IEntityRelation object, between InventoriedItemEntity and ItemEntity over the 1:1 relation they have, using the relation between the fields:
+        /// Returns a new IEntityRelation object, between InventoriedItemEntity and ItemEntity over the m:1 relation they have, using the relation between the fields:
         /// InventoriedItem.ItemId - Item.RecordId
         /// </summary>
         public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation ItemEntityUsingItemId {
-            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, "Item", false, new[] { ItemFields.RecordId, InventoriedItemFields.ItemId } );}
+            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Item", false, new[] { ItemFields.RecordId, InventoriedItemFields.ItemId } );}
         }
 
         /// <summary>
-        /// Returns a new IEntityRelation object, between InventoriedItemEntity and LocationEntity over the 1:1 relation they have, using the relation between the fields:
+        /// Returns a new IEntityRelation object, between InventoriedItemEntity and LocationEntity over the m:1 relation they have, using the relation between the fields:
         /// InventoriedItem.DefaultReceiveLocationId - Location.RecordId
         /// </summary>
         public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation LocationEntityUsingDefaultReceiveLocationId {
             // Two relations point at Location, one for receiving and one for selling. The
             // navigator names "LocationUsingDefaultReceive" and "LocationUsingDefaultSell" keep
             // the two joins apart, so neither name can be shortened to "Location".
-            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, "LocationUsingDefaultReceive", false, new[] { LocationFields.RecordId, InventoriedItemFields.DefaultReceiveLocationId } );}
+            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "LocationUsingDefaultReceive", false, new[] { LocationFields.RecordId, InventoriedItemFields.DefaultReceiveLocationId } );}
         }
 
         /// <summary>
-        /// Returns a new IEntityRelation object, between InventoriedItemEntity and LocationEntity over the 1:1 relation they have, using the relation between the fields:
+        /// Returns a new IEntityRelation object, between InventoriedItemEntity and LocationEntity over the m:1 relation they have, using the relation between the fields:
         /// InventoriedItem.DefaultSellLocationId - Location.RecordId
         /// </summary>
         public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation LocationEntityUsingDefaultSellLocationId {
             // Same as the receive relation, but joined through DefaultSellLocationId; keep this
             // field pairing distinct from the receive one.
-            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, "LocationUsingDefaultSell", false, new[] { LocationFields.RecordId, InventoriedItemFields.DefaultSellLocationId } );}
+            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "LocationUsingDefaultSell", false, new[] { LocationFields.RecordId, InventoriedItemFields.DefaultSellLocationId } );}
         }
     }
 

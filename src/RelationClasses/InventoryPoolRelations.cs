@@ -17,22 +17,22 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses {
         }
 
         /// <summary>
-        /// Returns a new IEntityRelation object, between InventoryPoolEntity and ItemEntity over the 1:1 relation they have, using the relation between the fields:
+        /// Returns a new IEntityRelation object, between InventoryPoolEntity and ItemEntity over the m:1 relation they have, using the relation between the fields:
         /// InventoryPool.ItemId - Item.RecordId
         /// </summary>
         public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation ItemEntityUsingItemId {
             // A pool belongs to a single Item, joined on InventoryPool.ItemId.
-            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, "Item", false, new[] { ItemFields.RecordId, InventoryPoolFields.ItemId } );}
+            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Item", false, new[] { ItemFields.RecordId, InventoryPoolFields.ItemId } );}
         }
 
         /// <summary>
-        /// Returns a new IEntityRelation object, between InventoryPoolEntity and LocationEntity over the 1:1 relation they have, using the relation between the fields:
+        /// Returns a new IEntityRelation object, between InventoryPoolEntity and LocationEntity over the m:1 relation they have, using the relation between the fields:
         /// InventoryPool.LocationId - Location.RecordId
         /// </summary>
         public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation LocationEntityUsingLocationId {
             // A pool also belongs to a single Location. Together with ItemId, this gives a pool a
             // place for each item and location pairing.
-            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, "Location", false, new[] { LocationFields.RecordId, InventoryPoolFields.LocationId } );}
+            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Location", false, new[] { LocationFields.RecordId, InventoryPoolFields.LocationId } );}
         }
     }
 

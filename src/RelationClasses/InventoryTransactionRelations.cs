@@ -19,45 +19,45 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses {
         }
 
         /// <summary>
-        /// Returns a new IEntityRelation object, between InventoryTransactionEntity and AccountEntity over the 1:1 relation they have, using the relation between the fields:
+        /// Returns a new IEntityRelation object, between InventoryTransactionEntity and AccountEntity over the m:1 relation they have, using the relation between the fields:
         /// InventoryTransaction.AssetAccountId - Account.RecordId
         /// </summary>
         public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation AccountEntityUsingAssetAccountId {
             // Two relations point at Account, so the navigator names "AccountUsingAsset" and
             // "AccountUsingCostOfSales" tell the joins apart. Reusing one name here would make
             // them collide.
-            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, "AccountUsingAsset", false, new[] { AccountFields.RecordId, InventoryTransactionFields.AssetAccountId } );}
+            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "AccountUsingAsset", false, new[] { AccountFields.RecordId, InventoryTransactionFields.AssetAccountId } );}
         }
 
         /// <summary>
-        /// Returns a new IEntityRelation object, between InventoryTransactionEntity and AccountEntity over the 1:1 relation they have, using the relation between the fields:
+        /// Returns a new IEntityRelation object, between InventoryTransactionEntity and AccountEntity over the m:1 relation they have, using the relation between the fields:
         /// InventoryTransaction.CostOfSalesAccountId - Account.RecordId
         /// </summary>
         public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation AccountEntityUsingCostOfSalesAccountId {
             // Same target entity as the asset relation, but joined through CostOfSalesAccountId.
-            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, "AccountUsingCostOfSales", false, new[] { AccountFields.RecordId, InventoryTransactionFields.CostOfSalesAccountId } );}
+            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "AccountUsingCostOfSales", false, new[] { AccountFields.RecordId, InventoryTransactionFields.CostOfSalesAccountId } );}
         }
 
         /// <summary>
-        /// Returns a new IEntityRelation object, between InventoryTransactionEntity and BusinessEventEntity over the 1:1 relation they have, using the relation between the fields:
+        /// Returns a new IEntityRelation object, between InventoryTransactionEntity and BusinessEventEntity over the m:1 relation they have, using the relation between the fields:
         /// InventoryTransaction.BusinessEventId - BusinessEvent.RecordId
         /// </summary>
         public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation BusinessEventEntityUsingBusinessEventId {
-            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, "BusinessEvent", false, new[] { BusinessEventFields.RecordId, InventoryTransactionFields.BusinessEventId } );}
+            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "BusinessEvent", false, new[] { BusinessEventFields.RecordId, InventoryTransactionFields.BusinessEventId } );}
         }
 
         /// <summary>
-        /// Returns a new IEntityRelation object, between InventoryTransactionEntity and InventoryPoolEntity over the 1:1 relation they have, using the relation between the fields:
+        /// Returns a new IEntityRelation object, between InventoryTransactionEntity and InventoryPoolEntity over the m:1 relation they have, using the relation between the fields:
         /// InventoryTransaction.InventoryPoolId - InventoryPool.RecordId
         /// </summary>
         public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation InventoryPoolEntityUsingInventoryPoolId {
             // This is the many-to-one side of the pool relation in InventoryPoolRelations; both
             // relations use the same field pair.
-            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, "InventoryPool", false, new[] { InventoryPoolFields.RecordId, InventoryTransactionFields.InventoryPoolId } );}
+            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "InventoryPool", false, new[] { InventoryPoolFields.RecordId, InventoryTransactionFields.InventoryPoolId } );}
         }
 
         /// <summary>
-        /// Returns a new IEntityRelation object, between InventoryTransactionEntity and InventoryTransactionEntity over the 1:1 relation they have, using the relation between the fields:
+        /// Returns a new IEntityRelation object, between InventoryTransactionEntity and InventoryTransactionEntity over the m:1 relation they have, using the relation between the fields:
         /// InventoryTransaction.ReversedTransactionId - InventoryTransaction.RecordId
         /// </summary>
         public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation InventoryTransactionEntityUsingRecordIdReversedTransactionId {
@@ -65,25 +65,25 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses {
             // false flag and the singular "InventoryTransaction" navigator point from the
             // reversing transaction to the one it reverses. The name carries "RecordId" so it
             // differs from the collection relation above.
-            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, "InventoryTransaction", false, new[] { InventoryTransactionFields.RecordId, InventoryTransactionFields.ReversedTransactionId } );}
+            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "InventoryTransaction", false, new[] { InventoryTransactionFields.RecordId, InventoryTransactionFields.ReversedTransactionId } );}
         }
 
         /// <summary>
-        /// Returns a new IEntityRelation object, between InventoryTransactionEntity and ItemEntity over the 1:1 relation they have, using the relation between the fields:
+        /// Returns a new IEntityRelation object, between InventoryTransactionEntity and ItemEntity over the m:1 relation they have, using the relation between the fields:
         /// InventoryTransaction.ItemId - Item.RecordId
         /// </summary>
         public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation ItemEntityUsingItemId {
-            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, "Item", false, new[] { ItemFields.RecordId, InventoryTransactionFields.ItemId } );}
+            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Item", false, new[] { ItemFields.RecordId, InventoryTransactionFields.ItemId } );}
         }
 
         /// <summary>
-        /// Returns a new IEntityRelation object, between InventoryTransactionEntity and NonFinancialInventoryEventEntity over the 1:1 relation they have, using the relation between the fields:
+        /// Returns a new IEntityRelation object, between InventoryTransactionEntity and NonFinancialInventoryEventEntity over the m:1 relation they have, using the relation between the fields:
         /// InventoryTransaction.NonFinancialInventoryEventId - NonFinancialInventoryEvent.RecordId
         /// </summary>
         public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation NonFinancialInventoryEventEntityUsingNonFinancialInventoryEventId {
             // Joins to the non-financial inventory event through NonFinancialInventoryEventId.
             // This sits beside the BusinessEvent link.
-            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, "NonFinancialInventoryEvent", false, new[] { NonFinancialInventoryEventFields.RecordId, InventoryTransactionFields.NonFinancialInventoryEventId } );}
+            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "NonFinancialInventoryEvent", false, new[] { NonFinancialInventoryEventFields.RecordId, InventoryTransactionFields.NonFinancialInventoryEventId } );}
         }
     }
 

@@ -7,13 +7,13 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses {
     public class InvoicePaymentScheduleRelations: SD.LLBLGen.Pro.ORMSupportClasses.RelationFactory {
 
         /// <summary>
-        /// Returns a new IEntityRelation object, between InvoicePaymentScheduleEntity and BusinessEventEntity over the 1:1 relation they have, using the relation between the fields:
+        /// Returns a new IEntityRelation object, between InvoicePaymentScheduleEntity and BusinessEventEntity over the m:1 relation they have, using the relation between the fields:
         /// InvoicePaymentSchedule.BusinessEventId - BusinessEvent.RecordId
         /// </summary>
         public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation BusinessEventEntityUsingBusinessEventId {
             // Joins the payment schedule to its BusinessEvent through BusinessEventId. Primary key
             // comes first, as in the other relations.
-            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, "BusinessEvent", false, new[] { BusinessEventFields.RecordId, InvoicePaymentScheduleFields.BusinessEventId } );}
+            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "BusinessEvent", false, new[] { BusinessEventFields.RecordId, InvoicePaymentScheduleFields.BusinessEventId } );}
         }
     }
 

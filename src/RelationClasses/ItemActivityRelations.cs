@@ -7,13 +7,13 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses {
     public class ItemActivityRelations: SD.LLBLGen.Pro.ORMSupportClasses.RelationFactory {
 
         /// <summary>
-        /// Returns a new IEntityRelation object, between ItemActivityEntity and ItemEntity over the 1:1 relation they have, using the relation between the fields:
+        /// Returns a new IEntityRelation object, between ItemActivityEntity and ItemEntity over the m:1 relation they have, using the relation between the fields:
         /// ItemActivity.ItemId - Item.RecordId
         /// </summary>
         public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation ItemEntityUsingItemId {
             // Activity rows point at one Item through ItemId. The false flag marks this end as the
             // foreign key side.
-            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, "Item", false, new[] { ItemFields.RecordId, ItemActivityFields.ItemId } );}
+            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Item", false, new[] { ItemFields.RecordId, ItemActivityFields.ItemId } );}
         }
     }
 

@@ -7,13 +7,13 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses {
     public class ItemAutoBuildLineRelations: SD.LLBLGen.Pro.ORMSupportClasses.RelationFactory {
 
         /// <summary>
-        /// Returns a new IEntityRelation object, between ItemAutoBuildLineEntity and InventoriedItemEntity over the 1:1 relation they have, using the relation between the fields:
+        /// Returns a new IEntityRelation object, between ItemAutoBuildLineEntity and InventoriedItemEntity over the m:1 relation they have, using the relation between the fields:
         /// ItemAutoBuildLine.ComponentInventoriedItemId - InventoriedItem.RecordId
         /// </summary>
         public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation InventoriedItemEntityUsingComponentInventoriedItemId {
             // The component side of a recipe line is joined on ComponentInventoriedItemId. This is
             // the opposite of the "ItemAutoBuildLines" collection on InventoriedItem.
-            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, "InventoriedItem", false, new[] { InventoriedItemFields.RecordId, ItemAutoBuildLineFields.ComponentInventoriedItemId } );}
+            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "InventoriedItem", false, new[] { InventoriedItemFields.RecordId, ItemAutoBuildLineFields.ComponentInventoriedItemId } );}
         }
 
         /// <summary>

@@ -17,14 +17,14 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses {
         }
 
         /// <summary>
-        /// Returns a new IEntityRelation object, between ItemAutoBuildEntity and InventoriedItemEntity over the 1:1 relation they have, using the relation between the fields:
+        /// Returns a new IEntityRelation object, between ItemAutoBuildEntity and InventoriedItemEntity over the m:1 relation they have, using the relation between the fields:
         /// ItemAutoBuild.BuiltInventoriedItemId - InventoriedItem.RecordId
         /// </summary>
         public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation InventoriedItemEntityUsingBuiltInventoriedItemId {
             // This is the opposite end of
             // InventoriedItemRelations.ItemAutoBuildEntityUsingBuiltInventoriedItemId, using the
             // same field pair.
-            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, "InventoriedItem", false, new[] { InventoriedItemFields.RecordId, ItemAutoBuildFields.BuiltInventoriedItemId } );}
+            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "InventoriedItem", false, new[] { InventoriedItemFields.RecordId, ItemAutoBuildFields.BuiltInventoriedItemId } );}
         }
     }
 

@@ -7,13 +7,13 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses {
     public class ItemCustomFieldValueRelations: SD.LLBLGen.Pro.ORMSupportClasses.RelationFactory {
 
         /// <summary>
-        /// Returns a new IEntityRelation object, between ItemCustomFieldValueEntity and ItemEntity over the 1:1 relation they have, using the relation between the fields:
+        /// Returns a new IEntityRelation object, between ItemCustomFieldValueEntity and ItemEntity over the m:1 relation they have, using the relation between the fields:
         /// ItemCustomFieldValue.ItemId - Item.RecordId
         /// </summary>
         public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation ItemEntityUsingItemId {
             // Custom field values point at their Item through ItemId, using the shared "Item"
             // navigator name.
-            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, "Item", false, new[] { ItemFields.RecordId, ItemCustomFieldValueFields.ItemId } );}
+            get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<SD.LLBLGen.Pro.ORMSupportClasses.EntityField2>(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Item", false, new[] { ItemFields.RecordId, ItemCustomFieldValueFields.ItemId } );}
         }
     }
 

@@ -11,7 +11,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses
 	/// </summary>
 	public class PayLiabilityDetailRelations: RelationFactory
 	{
-		/// <summary>Returns a new IEntityRelation object, between PayLiabilityDetailEntity and BusinessEventEntity over the 1:1 relation they have, using the relation between the fields: PayLiabilityDetail.EmployeePaymentEventId - BusinessEvent.RecordId</summary>
+		/// <summary>Returns a new IEntityRelation object, between PayLiabilityDetailEntity and BusinessEventEntity over the m:1 relation they have, using the relation between the fields: PayLiabilityDetail.EmployeePaymentEventId - BusinessEvent.RecordId</summary>
 		public virtual IEntityRelation BusinessEventEntityUsingEmployeePaymentEventId
 		{
 			get
@@ -19,29 +19,29 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses
 				// The field array lists the primary key side first (BusinessEvent.RecordId), then
 				// the foreign key on PayLiabilityDetail; swapping them would flip which entity is
 				// treated as the PK side.
-				return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.OneToOne, "BusinessEvent", false, new[] { BusinessEventFields.RecordId, PayLiabilityDetailFields.EmployeePaymentEventId });
+				return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.ManyToOne, "BusinessEvent", false, new[] { BusinessEventFields.RecordId, PayLiabilityDetailFields.EmployeePaymentEventId });
 			}
 		}
 
-		/// <summary>Returns a new IEntityRelation object, between PayLiabilityDetailEntity and BusinessEventLineEntity over the 1:1 relation they have, using the relation between the fields: PayLiabilityDetail.ParentBusinessEventLineId - BusinessEventLine.RecordId</summary>
+		/// <summary>Returns a new IEntityRelation object, between PayLiabilityDetailEntity and BusinessEventLineEntity over the m:1 relation they have, using the relation between the fields: PayLiabilityDetail.ParentBusinessEventLineId - BusinessEventLine.RecordId</summary>
 		public virtual IEntityRelation BusinessEventLineEntityUsingParentBusinessEventLineId
 		{
 			get
 			{
-				// The false flag marks this 1:1 as seen from the FK side, so PayLiabilityDetail
+				// The false flag marks this m:1 as seen from the FK side, so PayLiabilityDetail
 				// holds ParentBusinessEventLineId and BusinessEventLine holds the key.
-				return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.OneToOne, "BusinessEventLine", false, new[] { BusinessEventLineFields.RecordId, PayLiabilityDetailFields.ParentBusinessEventLineId });
+				return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.ManyToOne, "BusinessEventLine", false, new[] { BusinessEventLineFields.RecordId, PayLiabilityDetailFields.ParentBusinessEventLineId });
 			}
 		}
 
-		/// <summary>Returns a new IEntityRelation object, between PayLiabilityDetailEntity and EmployeePaymentEventLineEntity over the 1:1 relation they have, using the relation between the fields: PayLiabilityDetail.EmployeePaymentEventLineId - EmployeePaymentEventLine.RecordId</summary>
+		/// <summary>Returns a new IEntityRelation object, between PayLiabilityDetailEntity and EmployeePaymentEventLineEntity over the m:1 relation they have, using the relation between the fields: PayLiabilityDetail.EmployeePaymentEventLineId - EmployeePaymentEventLine.RecordId</summary>
 		public virtual IEntityRelation EmployeePaymentEventLineEntityUsingEmployeePaymentEventLineId
 		{
 			get
 			{
 				// Each call builds a new relation object; callers that need a shared instance use
 				// the static copy instead.
-				return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.OneToOne, "EmployeePaymentEventLine", false, new[] { EmployeePaymentEventLineFields.RecordId, PayLiabilityDetailFields.EmployeePaymentEventLineId });
+				return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.ManyToOne, "EmployeePaymentEventLine", false, new[] { EmployeePaymentEventLineFields.RecordId, PayLiabilityDetailFields.EmployeePaymentEventLineId });
 			}
 		}
 

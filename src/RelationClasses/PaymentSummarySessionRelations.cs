@@ -22,7 +22,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityRelation object, between PaymentSummarySessionEntity and ElectronicReportingSpecificationEntity over the 1:1 relation they have, using the relation between the fields: PaymentSummarySession.ElectronicReportingSpecificationId - ElectronicReportingSpecification.RecordId</summary>
+		/// <summary>Returns a new IEntityRelation object, between PaymentSummarySessionEntity and ElectronicReportingSpecificationEntity over the m:1 relation they have, using the relation between the fields: PaymentSummarySession.ElectronicReportingSpecificationId - ElectronicReportingSpecification.RecordId</summary>
 		public virtual IEntityRelation ElectronicReportingSpecificationEntityUsingElectronicReportingSpecificationId
 		{
 			get
@@ -30,7 +30,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses
 				// PaymentSummarySession is the FK side here and holds
 				// ElectronicReportingSpecificationId, so the specification's RecordId is listed
 				// first.
-				return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.OneToOne, "ElectronicReportingSpecification", false, new[] { ElectronicReportingSpecificationFields.RecordId, PaymentSummarySessionFields.ElectronicReportingSpecificationId });
+				return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.ManyToOne, "ElectronicReportingSpecification", false, new[] { ElectronicReportingSpecificationFields.RecordId, PaymentSummarySessionFields.ElectronicReportingSpecificationId });
 			}
 		}
 
