@@ -40,9 +40,9 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 		{
 			public AddressEntityStaticMetaData()
 			{
-				SetEntityCoreInfo("AddressEntity", InheritanceHierarchyType.None, false, 44, typeof(AddressEntity), typeof(AddressEntityFactory), false);
-				AddNavigatorMetaData<AddressEntity, VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.EntityCollection<CardAddressEntity>>("CardAddresses", a => a._cardAddresses, (a, b) => a._cardAddresses = b, a => a.CardAddresses, () => new AddressRelations().CardAddressEntityUsingAddressRecordId, typeof(CardAddressEntity), 64);
-				AddNavigatorMetaData<AddressEntity, VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.EntityCollection<LocationEntity>>("Locations", a => a._locations, (a, b) => a._locations = b, a => a.Locations, () => new AddressRelations().LocationEntityUsingAddressRecordId, typeof(LocationEntity), 142);
+				SetEntityCoreInfo("AddressEntity", InheritanceHierarchyType.None, false, (int)VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.AddressEntity, typeof(AddressEntity), typeof(AddressEntityFactory), false);
+				AddNavigatorMetaData<AddressEntity, VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.EntityCollection<CardAddressEntity>>("CardAddresses", a => a._cardAddresses, (a, b) => a._cardAddresses = b, a => a.CardAddresses, () => new AddressRelations().CardAddressEntityUsingAddressRecordId, typeof(CardAddressEntity), (int)VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.CardAddressEntity);
+				AddNavigatorMetaData<AddressEntity, VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.EntityCollection<LocationEntity>>("Locations", a => a._locations, (a, b) => a._locations = b, a => a.Locations, () => new AddressRelations().LocationEntityUsingAddressRecordId, typeof(LocationEntity), (int)VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.LocationEntity);
 			}
 		}
 

@@ -31,7 +31,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 		{
 			public AuditHistoryEntityStaticMetaData()
 			{
-				SetEntityCoreInfo("AuditHistoryEntity", InheritanceHierarchyType.None, false, 1, typeof(AuditHistoryEntity), typeof(AuditHistoryEntityFactory), false);
+				SetEntityCoreInfo("AuditHistoryEntity", InheritanceHierarchyType.None, false, (int)VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.AuditHistoryEntity, typeof(AuditHistoryEntity), typeof(AuditHistoryEntityFactory), false);
 			}
 		}
 

@@ -39,13 +39,13 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 		{
 			public BankEntityStaticMetaData()
 			{
-				SetEntityCoreInfo("BankEntity", InheritanceHierarchyType.None, false, 45, typeof(BankEntity), typeof(BankEntityFactory), false);
+				SetEntityCoreInfo("BankEntity", InheritanceHierarchyType.None, false, (int)VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.BankEntity, typeof(BankEntity), typeof(BankEntityFactory), false);
 				// The name "BankFeedAccounts" must match the string used by
 				// GetRelationInfoBankFeedAccounts, PrefetchPathBankFeedAccounts and MemberNames,
 				// because the framework looks up this navigator by that name. The getter and
 				// setter work on _bankFeedAccounts directly, so the framework can assign a fetched
 				// collection without going through the public property.
-				AddNavigatorMetaData<BankEntity, EntityCollection<BankFeedAccountEntity>>("BankFeedAccounts", a => a._bankFeedAccounts, (a, b) => a._bankFeedAccounts = b, a => a.BankFeedAccounts, () => new BankRelations().BankFeedAccountEntityUsingBankId, typeof(BankFeedAccountEntity), 46);
+				AddNavigatorMetaData<BankEntity, EntityCollection<BankFeedAccountEntity>>("BankFeedAccounts", a => a._bankFeedAccounts, (a, b) => a._bankFeedAccounts = b, a => a.BankFeedAccounts, () => new BankRelations().BankFeedAccountEntityUsingBankId, typeof(BankFeedAccountEntity), (int)VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.BankFeedAccountEntity);
 			}
 		}
 

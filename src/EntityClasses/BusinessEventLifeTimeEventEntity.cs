@@ -181,8 +181,8 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 		{
 			public BusinessEventLifeTimeEventEntityStaticMetaData()
 			{
-					SetEntityCoreInfo("BusinessEventLifeTimeEventEntity", InheritanceHierarchyType.None, false, 5, typeof(BusinessEventLifeTimeEventEntity), typeof(VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.BusinessEventLifeTimeEventEntityFactory), false);
-					AddNavigatorMetaData<BusinessEventLifeTimeEventEntity, BusinessEventEntity>("BusinessEvent", "BusinessEventLifeTimeEvents", (a, b) => { a._businessEvent = b; }, a => a._businessEvent, (a, b) => a.BusinessEvent = b, VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.StaticBusinessEventLifeTimeEventRelations.BusinessEventEntityUsingBusinessEventIdStatic, () => new BusinessEventLifeTimeEventRelations().BusinessEventEntityUsingBusinessEventId, null, new int[] { (int)BusinessEventLifeTimeEventFieldIndex.BusinessEventId }, null, true, 57);
+					SetEntityCoreInfo("BusinessEventLifeTimeEventEntity", InheritanceHierarchyType.None, false, (int)VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.BusinessEventLifeTimeEventEntity, typeof(BusinessEventLifeTimeEventEntity), typeof(VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.BusinessEventLifeTimeEventEntityFactory), false);
+					AddNavigatorMetaData<BusinessEventLifeTimeEventEntity, BusinessEventEntity>("BusinessEvent", "BusinessEventLifeTimeEvents", (a, b) => { a._businessEvent = b; }, a => a._businessEvent, (a, b) => a.BusinessEvent = b, VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.StaticBusinessEventLifeTimeEventRelations.BusinessEventEntityUsingBusinessEventIdStatic, () => new BusinessEventLifeTimeEventRelations().BusinessEventEntityUsingBusinessEventId, null, new int[] { (int)BusinessEventLifeTimeEventFieldIndex.BusinessEventId }, null, true, (int)VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.BusinessEventEntity);
 
 			}
 		}

@@ -60,8 +60,8 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 			{
 				SetEntityCoreInfo("CardImageEntity", InheritanceHierarchyType.None, false, (int)VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.CardImageEntity, typeof(CardImageEntity), typeof(CardImageEntityFactory), false);
 				// "CardImages" is the reverse collection name on CardEntity. Assigning Card keeps
-				// CardId in step with the related card. The trailing number is passed as given.
-				AddNavigatorMetaData<CardImageEntity, CardEntity>("Card", "CardImages", (a, b) => a._card = b, a => a._card, (a, b) => a.Card = b, VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.StaticCardImageRelations.CardEntityUsingCardIdStatic, () => new CardImageRelations().CardEntityUsingCardId, null, new int[] { (int)CardImageFieldIndex.CardId }, null, true, 63);
+				// CardId in step with the related card.
+				AddNavigatorMetaData<CardImageEntity, CardEntity>("Card", "CardImages", (a, b) => a._card = b, a => a._card, (a, b) => a.Card = b, VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.StaticCardImageRelations.CardEntityUsingCardIdStatic, () => new CardImageRelations().CardEntityUsingCardId, null, new int[] { (int)CardImageFieldIndex.CardId }, null, true, (int)VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.CardEntity);
 			}
 		}
 		#endregion

@@ -58,8 +58,8 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 			{
 				SetEntityCoreInfo("CardRegisterEntity", InheritanceHierarchyType.None, false, (int)VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.CardRegisterEntity, typeof(CardRegisterEntity), typeof(CardRegisterEntityFactory), false);
 				// "CardRegisters" is the reverse collection on CardEntity. Setting Card syncs
-				// CardId. The trailing number is passed as given.
-				AddNavigatorMetaData<CardRegisterEntity, CardEntity>("Card", "CardRegisters", (a, b) => a._card = b, a => a._card, (a, b) => a.Card = b, VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.StaticCardRegisterRelations.CardEntityUsingCardIdStatic, () => new CardRegisterRelations().CardEntityUsingCardId, null, new int[] { (int)CardRegisterFieldIndex.CardId }, null, true, 63);
+				// CardId.
+				AddNavigatorMetaData<CardRegisterEntity, CardEntity>("Card", "CardRegisters", (a, b) => a._card = b, a => a._card, (a, b) => a.Card = b, VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.StaticCardRegisterRelations.CardEntityUsingCardIdStatic, () => new CardRegisterRelations().CardEntityUsingCardId, null, new int[] { (int)CardRegisterFieldIndex.CardId }, null, true, (int)VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.CardEntity);
 			}
 		}
 		#endregion

@@ -59,10 +59,9 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 				SetEntityCoreInfo("CardTagMappingEntity", InheritanceHierarchyType.None, false, (int)VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.CardTagMappingEntity, typeof(CardTagMappingEntity), typeof(CardTagMappingEntityFactory), false);
 				// "CardTagMappings" is the reverse collection on CardEntity. Setting Card syncs
 				// CardId.
-				AddNavigatorMetaData<CardTagMappingEntity, CardEntity>("Card", "CardTagMappings", (a, b) => a._card = b, a => a._card, (a, b) => a.Card = b, VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.StaticCardTagMappingRelations.CardEntityUsingCardIdStatic, () => new CardTagMappingRelations().CardEntityUsingCardId, null, new int[] { (int)CardTagMappingFieldIndex.CardId }, null, true, 63);
-				// The same reverse name is used on TagEntity. Setting Tag syncs TagId. The
-				// trailing number is passed as given.
-				AddNavigatorMetaData<CardTagMappingEntity, TagEntity>("Tag", "CardTagMappings", (a, b) => a._tag = b, a => a._tag, (a, b) => a.Tag = b, VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.StaticCardTagMappingRelations.TagEntityUsingTagIdStatic, () => new CardTagMappingRelations().TagEntityUsingTagId, null, new int[] { (int)CardTagMappingFieldIndex.TagId }, null, true, 220);
+				AddNavigatorMetaData<CardTagMappingEntity, CardEntity>("Card", "CardTagMappings", (a, b) => a._card = b, a => a._card, (a, b) => a.Card = b, VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.StaticCardTagMappingRelations.CardEntityUsingCardIdStatic, () => new CardTagMappingRelations().CardEntityUsingCardId, null, new int[] { (int)CardTagMappingFieldIndex.CardId }, null, true, (int)VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.CardEntity);
+				// The same reverse name is used on TagEntity. Setting Tag syncs TagId.
+				AddNavigatorMetaData<CardTagMappingEntity, TagEntity>("Tag", "CardTagMappings", (a, b) => a._tag = b, a => a._tag, (a, b) => a.Tag = b, VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.StaticCardTagMappingRelations.TagEntityUsingTagIdStatic, () => new CardTagMappingRelations().TagEntityUsingTagId, null, new int[] { (int)CardTagMappingFieldIndex.TagId }, null, true, (int)VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.TagEntity);
 			}
 		}
 		#endregion

@@ -28,8 +28,8 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 		{
 			public CategoryCacheEntityStaticMetaData()
 			{
-				SetEntityCoreInfo("CategoryCacheEntity", InheritanceHierarchyType.None, false, 8, typeof(CategoryCacheEntity), typeof(VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.CategoryCacheEntityFactory), false);
-				AddNavigatorMetaData<CategoryCacheEntity, CategoryEntity>("Category", "CategoryCaches", (a, b) => a._category = b, a => a._category, (a, b) => a.Category = b, VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.StaticCategoryCacheRelations.CategoryEntityUsingCategoryIdStatic, () => new VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.CategoryCacheRelations().CategoryEntityUsingCategoryId, null, new int[] { (int)CategoryCacheFieldIndex.CategoryId }, null, true, 71);
+				SetEntityCoreInfo("CategoryCacheEntity", InheritanceHierarchyType.None, false, (int)VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.CategoryCacheEntity, typeof(CategoryCacheEntity), typeof(VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.CategoryCacheEntityFactory), false);
+				AddNavigatorMetaData<CategoryCacheEntity, CategoryEntity>("Category", "CategoryCaches", (a, b) => a._category = b, a => a._category, (a, b) => a.Category = b, VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.StaticCategoryCacheRelations.CategoryEntityUsingCategoryIdStatic, () => new VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.CategoryCacheRelations().CategoryEntityUsingCategoryId, null, new int[] { (int)CategoryCacheFieldIndex.CategoryId }, null, true, (int)VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.CategoryEntity);
 			}
 		}
 

@@ -211,12 +211,10 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 				// this entity with the wrong factory.
 				base.SetEntityCoreInfo("CommentEntity", global::SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, (int)global::VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.CommentEntity, typeof(CommentEntity), typeof(global::VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.CommentEntityFactory), false);
 				// The getter and setter lambdas give the runtime access to the private backing
-				// field, and the relation is rebuilt on each call. The trailing 81 is passed
-				// through as the framework expects and is best left as it is.
-				this.AddNavigatorMetaData<CommentEntity, global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.EntityCollection<CustomerSellingDetailEntity>>("CustomerSellingDetails", a => a._customerSellingDetails, (a, b) => a._customerSellingDetails = b, a => a.CustomerSellingDetails, () => new global::VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.CommentRelations().CustomerSellingDetailEntityUsingCommentId, typeof(CustomerSellingDetailEntity), 81);
-				// Registered the same way as CustomerSellingDetails; the trailing 217 is handed to
-				// the framework unchanged.
-				this.AddNavigatorMetaData<CommentEntity, global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.EntityCollection<SupplierBuyingDetailEntity>>("SupplierBuyingDetails", a => a._supplierBuyingDetails, (a, b) => a._supplierBuyingDetails = b, a => a.SupplierBuyingDetails, () => new global::VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.CommentRelations().SupplierBuyingDetailEntityUsingCommentId, typeof(SupplierBuyingDetailEntity), 217);
+				// field, and the relation is rebuilt on each call.
+				this.AddNavigatorMetaData<CommentEntity, global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.EntityCollection<CustomerSellingDetailEntity>>("CustomerSellingDetails", a => a._customerSellingDetails, (a, b) => a._customerSellingDetails = b, a => a.CustomerSellingDetails, () => new global::VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.CommentRelations().CustomerSellingDetailEntityUsingCommentId, typeof(CustomerSellingDetailEntity), (int)global::VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.CustomerSellingDetailEntity);
+				// Registered the same way as CustomerSellingDetails.
+				this.AddNavigatorMetaData<CommentEntity, global::VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.EntityCollection<SupplierBuyingDetailEntity>>("SupplierBuyingDetails", a => a._supplierBuyingDetails, (a, b) => a._supplierBuyingDetails = b, a => a.SupplierBuyingDetails, () => new global::VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.CommentRelations().SupplierBuyingDetailEntityUsingCommentId, typeof(SupplierBuyingDetailEntity), (int)global::VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.SupplierBuyingDetailEntity);
 			}
 		}
 		#endregion

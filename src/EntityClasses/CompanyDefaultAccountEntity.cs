@@ -217,7 +217,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 				// "CompanyDefaultAccounts" names the reverse navigator on AccountEntity, and both
 				// relation sources map through AccountRecordId. The trailing values are handed to
 				// the framework unchanged.
-				this.AddNavigatorMetaData<CompanyDefaultAccountEntity, AccountEntity>("Account", "CompanyDefaultAccounts", (a, b) => a._account = b, a => a._account, (a, b) => a.Account = b, VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.StaticCompanyDefaultAccountRelations.AccountEntityUsingAccountRecordIdStatic, () => new VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.CompanyDefaultAccountRelations().AccountEntityUsingAccountRecordId, null, new int[] { (int)global::VALNEVIK.Brivodex.Domain.LLBLGen.CompanyDefaultAccountFieldIndex.AccountRecordId }, null, true, 31);
+				this.AddNavigatorMetaData<CompanyDefaultAccountEntity, AccountEntity>("Account", "CompanyDefaultAccounts", (a, b) => a._account = b, a => a._account, (a, b) => a.Account = b, VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.StaticCompanyDefaultAccountRelations.AccountEntityUsingAccountRecordIdStatic, () => new VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.CompanyDefaultAccountRelations().AccountEntityUsingAccountRecordId, null, new int[] { (int)global::VALNEVIK.Brivodex.Domain.LLBLGen.CompanyDefaultAccountFieldIndex.AccountRecordId }, null, true, (int)global::VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.AccountEntity);
 			}
 		}
 		#endregion

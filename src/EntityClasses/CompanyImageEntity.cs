@@ -146,7 +146,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 		{
 			public CompanyImageEntityStaticMetaData()
 			{
-					SetEntityCoreInfo("CompanyImageEntity", InheritanceHierarchyType.None, false, 11, typeof(CompanyImageEntity), typeof(VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.CompanyImageEntityFactory), false);
+					SetEntityCoreInfo("CompanyImageEntity", InheritanceHierarchyType.None, false, (int)VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.CompanyImageEntity, typeof(CompanyImageEntity), typeof(VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.CompanyImageEntityFactory), false);
 			}
 		}
 	}

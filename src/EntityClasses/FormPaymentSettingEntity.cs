@@ -229,8 +229,8 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 		{
 			public FormPaymentSettingEntityStaticMetaData()
 			{
-					SetEntityCoreInfo("FormPaymentSettingEntity", InheritanceHierarchyType.None, false, 20, typeof(FormPaymentSettingEntity), typeof(VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.FormPaymentSettingEntityFactory), false);
-					AddNavigatorMetaData<FormPaymentSettingEntity, BankingDetailEntity>("BankingDetail", "FormPaymentSettings", (a, b) => { a._bankingDetail = b; }, a => a._bankingDetail, (a, b) => a.BankingDetail = b, VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.StaticFormPaymentSettingRelations.BankingDetailEntityUsingBankingDetailsIdStatic, () => new FormPaymentSettingRelations().BankingDetailEntityUsingBankingDetailsId, null, new int[] { (int)FormPaymentSettingFieldIndex.BankingDetailsId }, null, true, 54);
+					SetEntityCoreInfo("FormPaymentSettingEntity", InheritanceHierarchyType.None, false, (int)VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.FormPaymentSettingEntity, typeof(FormPaymentSettingEntity), typeof(VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.FormPaymentSettingEntityFactory), false);
+					AddNavigatorMetaData<FormPaymentSettingEntity, BankingDetailEntity>("BankingDetail", "FormPaymentSettings", (a, b) => { a._bankingDetail = b; }, a => a._bankingDetail, (a, b) => a.BankingDetail = b, VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.StaticFormPaymentSettingRelations.BankingDetailEntityUsingBankingDetailsIdStatic, () => new FormPaymentSettingRelations().BankingDetailEntityUsingBankingDetailsId, null, new int[] { (int)FormPaymentSettingFieldIndex.BankingDetailsId }, null, true, (int)VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.BankingDetailEntity);
 
 			}
 		}

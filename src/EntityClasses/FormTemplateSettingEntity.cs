@@ -162,7 +162,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 		{
 			public FormTemplateSettingEntityStaticMetaData()
 			{
-					SetEntityCoreInfo("FormTemplateSettingEntity", InheritanceHierarchyType.None, false, 21, typeof(FormTemplateSettingEntity), typeof(VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.FormTemplateSettingEntityFactory), false);
+					SetEntityCoreInfo("FormTemplateSettingEntity", InheritanceHierarchyType.None, false, (int)VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.FormTemplateSettingEntity, typeof(FormTemplateSettingEntity), typeof(VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.FormTemplateSettingEntityFactory), false);
 			}
 		}
 	}

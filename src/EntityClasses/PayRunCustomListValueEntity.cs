@@ -49,7 +49,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 			{
 				// Registers this type with its factory and type id 171. The id must stay unique
 				// among the entity types, or the runtime can resolve the wrong factory.
-				SetEntityCoreInfo("PayRunCustomListValueEntity", InheritanceHierarchyType.None, false, 171, typeof(PayRunCustomListValueEntity), typeof(VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.PayRunCustomListValueEntityFactory), false);
+				SetEntityCoreInfo("PayRunCustomListValueEntity", InheritanceHierarchyType.None, false, (int)VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.PayRunCustomListValueEntity, typeof(PayRunCustomListValueEntity), typeof(VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.PayRunCustomListValueEntityFactory), false);
 				// The names "CustomListValue" and "PayRunCustomListValues" must match the member
 				// names used by CreateRelationInfoForNavigator, the prefetch path and the opposite
 				// entity's collection. The int array ties the navigator to the CustomListValueId

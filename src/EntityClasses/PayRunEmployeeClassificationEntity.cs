@@ -47,7 +47,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 			{
 				// Type id 173 must stay unique among entity types so that the factory lookup
 				// resolves to this class.
-				SetEntityCoreInfo("PayRunEmployeeClassificationEntity", InheritanceHierarchyType.None, false, 173, typeof(PayRunEmployeeClassificationEntity), typeof(VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.PayRunEmployeeClassificationEntityFactory), false);
+				SetEntityCoreInfo("PayRunEmployeeClassificationEntity", InheritanceHierarchyType.None, false, (int)VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.PayRunEmployeeClassificationEntity, typeof(PayRunEmployeeClassificationEntity), typeof(VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.PayRunEmployeeClassificationEntityFactory), false);
 				// The navigator name must match the one used by the relation info and the prefetch
 				// path. "PayRunEmployeeClassifications" must match the opposite collection name.
 				// The int array ties the navigator to EmploymentClassificationId, which stays in

@@ -339,22 +339,21 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 			{
 				// Core registration: the entity name, no inheritance hierarchy, and the entity and
 				// factory types the runtime uses to create instances.
-				SetEntityCoreInfo("PaymentDetailEntity", InheritanceHierarchyType.None, false, 158, typeof(PaymentDetailEntity), typeof(VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.PaymentDetailEntityFactory), false);
+				SetEntityCoreInfo("PaymentDetailEntity", InheritanceHierarchyType.None, false, (int)VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.PaymentDetailEntity, typeof(PaymentDetailEntity), typeof(VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.PaymentDetailEntityFactory), false);
 				// The navigator names registered here ("BusinessEvents", "BusinessEventTemplates",
 				// "Cards", "PaymentMethod") are looked up by string in
 				// CreateRelationInfoForNavigator, GetPrefetchPathElement,
 				// SetSingleRelatedEntityNavigator and MemberNames. Renaming one in only some of
 				// those places breaks the lookup at run time, not at compile time. The lambdas
 				// give the runtime read and write access to the private backing fields.
-				AddNavigatorMetaData<PaymentDetailEntity, VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.EntityCollection<BusinessEventEntity>>("BusinessEvents", a => a._businessEvents, (a, b) => a._businessEvents = b, a => a.BusinessEvents, () => new VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.PaymentDetailRelations().BusinessEventEntityUsingPaymentDetailsId, typeof(BusinessEventEntity), 57);
-				AddNavigatorMetaData<PaymentDetailEntity, VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.EntityCollection<BusinessEventTemplateEntity>>("BusinessEventTemplates", a => a._businessEventTemplates, (a, b) => a._businessEventTemplates = b, a => a.BusinessEventTemplates, () => new VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.PaymentDetailRelations().BusinessEventTemplateEntityUsingPaymentDetailsId, typeof(BusinessEventTemplateEntity), 60);
-				AddNavigatorMetaData<PaymentDetailEntity, VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.EntityCollection<CardEntity>>("Cards", a => a._cards, (a, b) => a._cards = b, a => a.Cards, () => new VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.PaymentDetailRelations().CardEntityUsingPaymentDetailsId, typeof(CardEntity), 63);
+				AddNavigatorMetaData<PaymentDetailEntity, VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.EntityCollection<BusinessEventEntity>>("BusinessEvents", a => a._businessEvents, (a, b) => a._businessEvents = b, a => a.BusinessEvents, () => new VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.PaymentDetailRelations().BusinessEventEntityUsingPaymentDetailsId, typeof(BusinessEventEntity), (int)VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.BusinessEventEntity);
+				AddNavigatorMetaData<PaymentDetailEntity, VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.EntityCollection<BusinessEventTemplateEntity>>("BusinessEventTemplates", a => a._businessEventTemplates, (a, b) => a._businessEventTemplates = b, a => a.BusinessEventTemplates, () => new VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.PaymentDetailRelations().BusinessEventTemplateEntityUsingPaymentDetailsId, typeof(BusinessEventTemplateEntity), (int)VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.BusinessEventTemplateEntity);
+				AddNavigatorMetaData<PaymentDetailEntity, VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses.EntityCollection<CardEntity>>("Cards", a => a._cards, (a, b) => a._cards = b, a => a.Cards, () => new VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.PaymentDetailRelations().CardEntityUsingPaymentDetailsId, typeof(CardEntity), (int)VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.CardEntity);
 				// Registers the single-valued PaymentMethod navigator. "PaymentDetails" is the
 				// name of the matching navigator on PaymentMethodEntity. The int array ties the
 				// PaymentMethodId field to this relation, so the foreign key field and the related
-				// entity are kept in step through this metadata. The trailing numbers here and in
-				// the calls above are used as they stand.
-				AddNavigatorMetaData<PaymentDetailEntity, PaymentMethodEntity>("PaymentMethod", "PaymentDetails", (a, b) => a._paymentMethod = b, a => a._paymentMethod, (a, b) => a.PaymentMethod = b, VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.StaticPaymentDetailRelations.PaymentMethodEntityUsingPaymentMethodIdStatic, () => new VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.PaymentDetailRelations().PaymentMethodEntityUsingPaymentMethodId, null, new int[] { (int)PaymentDetailFieldIndex.PaymentMethodId }, null, true, 159);
+				// entity are kept in step through this metadata.
+				AddNavigatorMetaData<PaymentDetailEntity, PaymentMethodEntity>("PaymentMethod", "PaymentDetails", (a, b) => a._paymentMethod = b, a => a._paymentMethod, (a, b) => a.PaymentMethod = b, VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.StaticPaymentDetailRelations.PaymentMethodEntityUsingPaymentMethodIdStatic, () => new VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.PaymentDetailRelations().PaymentMethodEntityUsingPaymentMethodId, null, new int[] { (int)PaymentDetailFieldIndex.PaymentMethodId }, null, true, (int)VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.PaymentMethodEntity);
 			}
 		}
 

@@ -130,7 +130,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 		{
 			public UnitOfMeasureEntityStaticMetaData()
 			{
-					SetEntityCoreInfo("UnitOfMeasureEntity", InheritanceHierarchyType.None, false, 30, typeof(UnitOfMeasureEntity), typeof(VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.UnitOfMeasureEntityFactory), false);
+					SetEntityCoreInfo("UnitOfMeasureEntity", InheritanceHierarchyType.None, false, (int)VALNEVIK.Brivodex.Domain.LLBLGen.EntityType.UnitOfMeasureEntity, typeof(UnitOfMeasureEntity), typeof(VALNEVIK.Brivodex.Domain.LLBLGen.FactoryClasses.UnitOfMeasureEntityFactory), false);
 			}
 		}
 	}
