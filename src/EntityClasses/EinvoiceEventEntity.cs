@@ -184,7 +184,7 @@ public class EinvoiceEventEntity : CommonEntityBase
                 (a, b) => a._businessEvent = b, a => a._businessEvent, (a, b) => a.BusinessEvent = b,
                 RelationClasses.StaticEinvoiceEventRelations.BusinessEventEntityUsingBusinessEventIdStatic,
                 () => new RelationClasses.EinvoiceEventRelations().BusinessEventEntityUsingBusinessEventId,
-                null, new int[1] { 1 }, null, true, (int)EntityType.BusinessEventEntity);
+                null, new int[1] { (int)EinvoiceEventFieldIndex.BusinessEventId }, null, true, (int)EntityType.BusinessEventEntity);
         }
     }
 }
