@@ -27,9 +27,9 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 		/// this one instance.
 		/// </summary>
 		private static VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.CardAddressRelations _relationsFactory = new VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.CardAddressRelations();
-		/// <summary>Member for AddressEntityUsingAddressRecordId. Static member declared to not interfere with the property name. For issue #36675</summary>
+		/// <summary>Member for AddressEntityUsingAddressRecordId. Static member declared to not interfere with the property name.</summary>
 		private AddressEntity _address;
-		/// <summary>Member for CardEntityUsingCardRecordId. Static member declared to not interfere with the property name. For issue #36675</summary>
+		/// <summary>Member for CardEntityUsingCardRecordId. Static member declared to not interfere with the property name.</summary>
 		private CardEntity _card;
 
 		// __LLBLGENPRO_USER_CODE_REGION_START PrivateMembers

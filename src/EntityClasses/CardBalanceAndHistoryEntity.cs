@@ -27,7 +27,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 		/// this one instance.
 		/// </summary>
 		private static VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.CardBalanceAndHistoryRelations _relationsFactory = new VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses.CardBalanceAndHistoryRelations();
-		/// <summary>Member for CardEntity. Static member declared to not interfere with the property name. For issue #36675</summary>
+		/// <summary>Member for CardEntity. Static member declared to not interfere with the property name.</summary>
 		private CardEntity _card;
 
 		// __LLBLGENPRO_USER_CODE_REGION_START PrivateMembers
