@@ -104,8 +104,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 		/// <summary>Gets the StaticMetaData structure for fast access and caching</summary>
 		protected override EntityStaticMetaDataBase GetEntityStaticMetaData()
 		{
-			EntityStaticMetaDataBase staticMetaData = _staticMetaData;
-			return staticMetaData;
+			return _staticMetaData;
 		}
 
 		/// <summary>Initializes the class members</summary>

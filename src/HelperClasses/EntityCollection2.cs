@@ -96,8 +96,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 			// Add, Remove, IndexOf and Insert reject null, and the cast throws
 			// InvalidCastException for a business object that is not a TEntity.
 			if (item == null) throw new ArgumentNullException("item");
-			TEntity entity = (TEntity)item;
-			return entity;
+			return (TEntity)item;
 		}
 	}
 }
