@@ -240,15 +240,15 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 			// The index passed to GetValue and SetValue is the field's position in the fields
 			// object; these positions must stay in the same order as the field definitions, or
 			// every property reads the wrong column.
-			get { return (Nullable<int>)GetValue(0, false); }
-			set { SetValue(0, value); }
+			get { return (Nullable<int>)GetValue((int)EmployeePaymentEventLineFieldIndex.AccountId, false); }
+			set { SetValue((int)EmployeePaymentEventLineFieldIndex.AccountId, value); }
 		}
 
 		/// <summary>The Amount property of the Entity EmployeePaymentEventLine</summary>
 		public virtual Nullable<decimal> Amount
 		{
-			get { return (Nullable<decimal>)GetValue(1, false); }
-			set { SetValue(1, value); }
+			get { return (Nullable<decimal>)GetValue((int)EmployeePaymentEventLineFieldIndex.Amount, false); }
+			set { SetValue((int)EmployeePaymentEventLineFieldIndex.Amount, value); }
 		}
 
 		/// <summary>The ChangeCtr property of the Entity EmployeePaymentEventLine</summary>
@@ -256,7 +256,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 		{
 			// ChangeCtr has no setter, so it is only filled from the database and used as a row
 			// version rather than set by callers.
-			get { return (byte[])GetValue(2, true); }
+			get { return (byte[])GetValue((int)EmployeePaymentEventLineFieldIndex.ChangeCtr, true); }
 		}
 
 		/// <summary>The EmployeePaymentEventId property of the Entity EmployeePaymentEventLine</summary>
@@ -264,57 +264,57 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 		{
 			// Casting to a plain int throws if the field still holds null, so reading this on a
 			// new entity before it is set can fail.
-			get { return (int)GetValue(3, true); }
-			set { SetValue(3, value); }
+			get { return (int)GetValue((int)EmployeePaymentEventLineFieldIndex.EmployeePaymentEventId, true); }
+			set { SetValue((int)EmployeePaymentEventLineFieldIndex.EmployeePaymentEventId, value); }
 		}
 
 		/// <summary>The EndDate property of the Entity EmployeePaymentEventLine</summary>
 		public virtual Nullable<DateTime> EndDate
 		{
-			get { return (Nullable<DateTime>)GetValue(4, false); }
-			set { SetValue(4, value); }
+			get { return (Nullable<DateTime>)GetValue((int)EmployeePaymentEventLineFieldIndex.EndDate, false); }
+			set { SetValue((int)EmployeePaymentEventLineFieldIndex.EndDate, value); }
 		}
 
 		/// <summary>The EntitlementPayrollCategoryId property of the Entity EmployeePaymentEventLine</summary>
 		public virtual Nullable<int> EntitlementPayrollCategoryId
 		{
-			get { return (Nullable<int>)GetValue(5, false); }
-			set { SetValue(5, value); }
+			get { return (Nullable<int>)GetValue((int)EmployeePaymentEventLineFieldIndex.EntitlementPayrollCategoryId, false); }
+			set { SetValue((int)EmployeePaymentEventLineFieldIndex.EntitlementPayrollCategoryId, value); }
 		}
 
 		/// <summary>The ExpenseAccountId property of the Entity EmployeePaymentEventLine</summary>
 		public virtual Nullable<int> ExpenseAccountId
 		{
-			get { return (Nullable<int>)GetValue(6, false); }
-			set { SetValue(6, value); }
+			get { return (Nullable<int>)GetValue((int)EmployeePaymentEventLineFieldIndex.ExpenseAccountId, false); }
+			set { SetValue((int)EmployeePaymentEventLineFieldIndex.ExpenseAccountId, value); }
 		}
 
 		/// <summary>The Hours property of the Entity EmployeePaymentEventLine</summary>
 		public virtual Nullable<decimal> Hours
 		{
-			get { return (Nullable<decimal>)GetValue(7, false); }
-			set { SetValue(7, value); }
+			get { return (Nullable<decimal>)GetValue((int)EmployeePaymentEventLineFieldIndex.Hours, false); }
+			set { SetValue((int)EmployeePaymentEventLineFieldIndex.Hours, value); }
 		}
 
 		/// <summary>The IsLiabilityPaid property of the Entity EmployeePaymentEventLine</summary>
 		public virtual Nullable<bool> IsLiabilityPaid
 		{
-			get { return (Nullable<bool>)GetValue(8, false); }
-			set { SetValue(8, value); }
+			get { return (Nullable<bool>)GetValue((int)EmployeePaymentEventLineFieldIndex.IsLiabilityPaid, false); }
+			set { SetValue((int)EmployeePaymentEventLineFieldIndex.IsLiabilityPaid, value); }
 		}
 
 		/// <summary>The Notes property of the Entity EmployeePaymentEventLine</summary>
 		public virtual string Notes
 		{
-			get { return (string)GetValue(9, true); }
-			set { SetValue(9, value); }
+			get { return (string)GetValue((int)EmployeePaymentEventLineFieldIndex.Notes, true); }
+			set { SetValue((int)EmployeePaymentEventLineFieldIndex.Notes, value); }
 		}
 
 		/// <summary>The PayrollCategoryId property of the Entity EmployeePaymentEventLine</summary>
 		public virtual int PayrollCategoryId
 		{
-			get { return (int)GetValue(10, true); }
-			set { SetValue(10, value); }
+			get { return (int)GetValue((int)EmployeePaymentEventLineFieldIndex.PayrollCategoryId, true); }
+			set { SetValue((int)EmployeePaymentEventLineFieldIndex.PayrollCategoryId, value); }
 		}
 
 		/// <summary>The RecordId property of the Entity EmployeePaymentEventLine</summary>
@@ -322,22 +322,22 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 		{
 			// RecordId is the key that the recordId constructors assign; it is a plain int, so an
 			// unset value cannot be read as null.
-			get { return (int)GetValue(11, true); }
-			set { SetValue(11, value); }
+			get { return (int)GetValue((int)EmployeePaymentEventLineFieldIndex.RecordId, true); }
+			set { SetValue((int)EmployeePaymentEventLineFieldIndex.RecordId, value); }
 		}
 
 		/// <summary>The StartDate property of the Entity EmployeePaymentEventLine</summary>
 		public virtual Nullable<DateTime> StartDate
 		{
-			get { return (Nullable<DateTime>)GetValue(12, false); }
-			set { SetValue(12, value); }
+			get { return (Nullable<DateTime>)GetValue((int)EmployeePaymentEventLineFieldIndex.StartDate, false); }
+			set { SetValue((int)EmployeePaymentEventLineFieldIndex.StartDate, value); }
 		}
 
 		/// <summary>The Type property of the Entity EmployeePaymentEventLine</summary>
 		public virtual int Type
 		{
-			get { return (int)GetValue(13, true); }
-			set { SetValue(13, value); }
+			get { return (int)GetValue((int)EmployeePaymentEventLineFieldIndex.Type, true); }
+			set { SetValue((int)EmployeePaymentEventLineFieldIndex.Type, value); }
 		}
 
 		/// <summary>Represents the navigator which is mapped onto the association 'BusinessEventLines'</summary>

@@ -142,8 +142,8 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 		{
 			// Index 0 follows the order of InvoicePaymentScheduleFieldIndex; a mismatch would read
 			// another column and make the cast throw.
-			get { return (System.Int32)GetValue(0, true); }
-			set { SetValue(0, value);}
+			get { return (System.Int32)GetValue((int)InvoicePaymentScheduleFieldIndex.BusinessEventId, true); }
+			set { SetValue((int)InvoicePaymentScheduleFieldIndex.BusinessEventId, value);}
 		}
 
 		/// <summary>Gets the value of the field ChangeCtr. </summary>
@@ -152,15 +152,15 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 		{
 			// ChangeCtr has no setter because the database maintains it; it is read-only on the
 			// entity.
-			get { return (System.Byte[])GetValue(1, true); }
+			get { return (System.Byte[])GetValue((int)InvoicePaymentScheduleFieldIndex.ChangeCtr, true); }
 		}
 
 		/// <summary>Sets and gets the value of the field Description. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.String Description
 		{
-			get { return (System.String)GetValue(2, true); }
-			set { SetValue(2, value);}
+			get { return (System.String)GetValue((int)InvoicePaymentScheduleFieldIndex.Description, true); }
+			set { SetValue((int)InvoicePaymentScheduleFieldIndex.Description, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field DueDate. </summary>
@@ -168,48 +168,48 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 		{
 			// DueDate is the only nullable field here, so it is read with false and null stays
 			// null instead of being converted to a default.
-			get { return (Nullable<System.DateTime>)GetValue(3, false); }
-			set { SetValue(3, value);}
+			get { return (Nullable<System.DateTime>)GetValue((int)InvoicePaymentScheduleFieldIndex.DueDate, false); }
+			set { SetValue((int)InvoicePaymentScheduleFieldIndex.DueDate, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field DueType. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.Int32 DueType
 		{
-			get { return (System.Int32)GetValue(4, true); }
-			set { SetValue(4, value);}
+			get { return (System.Int32)GetValue((int)InvoicePaymentScheduleFieldIndex.DueType, true); }
+			set { SetValue((int)InvoicePaymentScheduleFieldIndex.DueType, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field InstallmentNumber. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.Int32 InstallmentNumber
 		{
-			get { return (System.Int32)GetValue(5, true); }
-			set { SetValue(5, value);}
+			get { return (System.Int32)GetValue((int)InvoicePaymentScheduleFieldIndex.InstallmentNumber, true); }
+			set { SetValue((int)InvoicePaymentScheduleFieldIndex.InstallmentNumber, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field PaymentType. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.Int32 PaymentType
 		{
-			get { return (System.Int32)GetValue(6, true); }
-			set { SetValue(6, value);}
+			get { return (System.Int32)GetValue((int)InvoicePaymentScheduleFieldIndex.PaymentType, true); }
+			set { SetValue((int)InvoicePaymentScheduleFieldIndex.PaymentType, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field ReceivableAmount. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.Decimal ReceivableAmount
 		{
-			get { return (System.Decimal)GetValue(7, true); }
-			set { SetValue(7, value);}
+			get { return (System.Decimal)GetValue((int)InvoicePaymentScheduleFieldIndex.ReceivableAmount, true); }
+			set { SetValue((int)InvoicePaymentScheduleFieldIndex.ReceivableAmount, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field ReceivedAmount. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.Decimal ReceivedAmount
 		{
-			get { return (System.Decimal)GetValue(8, true); }
-			set { SetValue(8, value);}
+			get { return (System.Decimal)GetValue((int)InvoicePaymentScheduleFieldIndex.ReceivedAmount, true); }
+			set { SetValue((int)InvoicePaymentScheduleFieldIndex.ReceivedAmount, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field RecordId. </summary>
@@ -218,16 +218,16 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 		{
 			// RecordId is the primary key; field indexes run alphabetically by name, which is why
 			// the key sits at 9 and not 0.
-			get { return (System.Int32)GetValue(9, true); }
-			set { SetValue(9, value);}
+			get { return (System.Int32)GetValue((int)InvoicePaymentScheduleFieldIndex.RecordId, true); }
+			set { SetValue((int)InvoicePaymentScheduleFieldIndex.RecordId, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field Status. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.Int32 Status
 		{
-			get { return (System.Int32)GetValue(10, true); }
-			set { SetValue(10, value);}
+			get { return (System.Int32)GetValue((int)InvoicePaymentScheduleFieldIndex.Status, true); }
+			set { SetValue((int)InvoicePaymentScheduleFieldIndex.Status, value);}
 		}
 		#endregion
 

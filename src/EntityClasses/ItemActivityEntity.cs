@@ -142,8 +142,8 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 		{
 			// Field indexes follow ItemActivityFieldIndex, which is ordered alphabetically by name
 			// rather than by period.
-			get { return (System.Decimal)GetValue(0, true); }
-			set { SetValue(0, value);}
+			get { return (System.Decimal)GetValue((int)ItemActivityFieldIndex.Balance, true); }
+			set { SetValue((int)ItemActivityFieldIndex.Balance, value);}
 		}
 
 		/// <summary>Gets the value of the field ChangeCtr. </summary>
@@ -152,23 +152,23 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 		{
 			// ChangeCtr has no setter because the database maintains it; it is read-only on the
 			// entity.
-			get { return (System.Byte[])GetValue(1, true); }
+			get { return (System.Byte[])GetValue((int)ItemActivityFieldIndex.ChangeCtr, true); }
 		}
 
 		/// <summary>Sets and gets the value of the field ItemId. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.Int32 ItemId
 		{
-			get { return (System.Int32)GetValue(2, true); }
-			set { SetValue(2, value);}
+			get { return (System.Int32)GetValue((int)ItemActivityFieldIndex.ItemId, true); }
+			set { SetValue((int)ItemActivityFieldIndex.ItemId, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field Period1. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.Decimal Period1
 		{
-			get { return (System.Decimal)GetValue(3, true); }
-			set { SetValue(3, value);}
+			get { return (System.Decimal)GetValue((int)ItemActivityFieldIndex.Period1, true); }
+			set { SetValue((int)ItemActivityFieldIndex.Period1, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field Period10. </summary>
@@ -177,64 +177,64 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 		{
 			// Period10 is index 4 because the indexes are sorted as text: Period1, Period10 to
 			// Period13, then Period1Qty and Period2 onwards.
-			get { return (System.Decimal)GetValue(4, true); }
-			set { SetValue(4, value);}
+			get { return (System.Decimal)GetValue((int)ItemActivityFieldIndex.Period10, true); }
+			set { SetValue((int)ItemActivityFieldIndex.Period10, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field Period10Qty. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.Decimal Period10Qty
 		{
-			get { return (System.Decimal)GetValue(5, true); }
-			set { SetValue(5, value);}
+			get { return (System.Decimal)GetValue((int)ItemActivityFieldIndex.Period10Qty, true); }
+			set { SetValue((int)ItemActivityFieldIndex.Period10Qty, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field Period11. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.Decimal Period11
 		{
-			get { return (System.Decimal)GetValue(6, true); }
-			set { SetValue(6, value);}
+			get { return (System.Decimal)GetValue((int)ItemActivityFieldIndex.Period11, true); }
+			set { SetValue((int)ItemActivityFieldIndex.Period11, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field Period11Qty. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.Decimal Period11Qty
 		{
-			get { return (System.Decimal)GetValue(7, true); }
-			set { SetValue(7, value);}
+			get { return (System.Decimal)GetValue((int)ItemActivityFieldIndex.Period11Qty, true); }
+			set { SetValue((int)ItemActivityFieldIndex.Period11Qty, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field Period12. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.Decimal Period12
 		{
-			get { return (System.Decimal)GetValue(8, true); }
-			set { SetValue(8, value);}
+			get { return (System.Decimal)GetValue((int)ItemActivityFieldIndex.Period12, true); }
+			set { SetValue((int)ItemActivityFieldIndex.Period12, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field Period12Qty. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.Decimal Period12Qty
 		{
-			get { return (System.Decimal)GetValue(9, true); }
-			set { SetValue(9, value);}
+			get { return (System.Decimal)GetValue((int)ItemActivityFieldIndex.Period12Qty, true); }
+			set { SetValue((int)ItemActivityFieldIndex.Period12Qty, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field Period13. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.Decimal Period13
 		{
-			get { return (System.Decimal)GetValue(10, true); }
-			set { SetValue(10, value);}
+			get { return (System.Decimal)GetValue((int)ItemActivityFieldIndex.Period13, true); }
+			set { SetValue((int)ItemActivityFieldIndex.Period13, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field Period13Qty. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.Decimal Period13Qty
 		{
-			get { return (System.Decimal)GetValue(11, true); }
-			set { SetValue(11, value);}
+			get { return (System.Decimal)GetValue((int)ItemActivityFieldIndex.Period13Qty, true); }
+			set { SetValue((int)ItemActivityFieldIndex.Period13Qty, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field Period1Qty. </summary>
@@ -243,136 +243,136 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 		{
 			// Period1Qty is index 12, after Period13Qty at 11, because of that text ordering; do
 			// not renumber these by period.
-			get { return (System.Decimal)GetValue(12, true); }
-			set { SetValue(12, value);}
+			get { return (System.Decimal)GetValue((int)ItemActivityFieldIndex.Period1Qty, true); }
+			set { SetValue((int)ItemActivityFieldIndex.Period1Qty, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field Period2. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.Decimal Period2
 		{
-			get { return (System.Decimal)GetValue(13, true); }
-			set { SetValue(13, value);}
+			get { return (System.Decimal)GetValue((int)ItemActivityFieldIndex.Period2, true); }
+			set { SetValue((int)ItemActivityFieldIndex.Period2, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field Period2Qty. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.Decimal Period2Qty
 		{
-			get { return (System.Decimal)GetValue(14, true); }
-			set { SetValue(14, value);}
+			get { return (System.Decimal)GetValue((int)ItemActivityFieldIndex.Period2Qty, true); }
+			set { SetValue((int)ItemActivityFieldIndex.Period2Qty, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field Period3. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.Decimal Period3
 		{
-			get { return (System.Decimal)GetValue(15, true); }
-			set { SetValue(15, value);}
+			get { return (System.Decimal)GetValue((int)ItemActivityFieldIndex.Period3, true); }
+			set { SetValue((int)ItemActivityFieldIndex.Period3, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field Period3Qty. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.Decimal Period3Qty
 		{
-			get { return (System.Decimal)GetValue(16, true); }
-			set { SetValue(16, value);}
+			get { return (System.Decimal)GetValue((int)ItemActivityFieldIndex.Period3Qty, true); }
+			set { SetValue((int)ItemActivityFieldIndex.Period3Qty, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field Period4. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.Decimal Period4
 		{
-			get { return (System.Decimal)GetValue(17, true); }
-			set { SetValue(17, value);}
+			get { return (System.Decimal)GetValue((int)ItemActivityFieldIndex.Period4, true); }
+			set { SetValue((int)ItemActivityFieldIndex.Period4, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field Period4Qty. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.Decimal Period4Qty
 		{
-			get { return (System.Decimal)GetValue(18, true); }
-			set { SetValue(18, value);}
+			get { return (System.Decimal)GetValue((int)ItemActivityFieldIndex.Period4Qty, true); }
+			set { SetValue((int)ItemActivityFieldIndex.Period4Qty, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field Period5. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.Decimal Period5
 		{
-			get { return (System.Decimal)GetValue(19, true); }
-			set { SetValue(19, value);}
+			get { return (System.Decimal)GetValue((int)ItemActivityFieldIndex.Period5, true); }
+			set { SetValue((int)ItemActivityFieldIndex.Period5, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field Period5Qty. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.Decimal Period5Qty
 		{
-			get { return (System.Decimal)GetValue(20, true); }
-			set { SetValue(20, value);}
+			get { return (System.Decimal)GetValue((int)ItemActivityFieldIndex.Period5Qty, true); }
+			set { SetValue((int)ItemActivityFieldIndex.Period5Qty, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field Period6. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.Decimal Period6
 		{
-			get { return (System.Decimal)GetValue(21, true); }
-			set { SetValue(21, value);}
+			get { return (System.Decimal)GetValue((int)ItemActivityFieldIndex.Period6, true); }
+			set { SetValue((int)ItemActivityFieldIndex.Period6, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field Period6Qty. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.Decimal Period6Qty
 		{
-			get { return (System.Decimal)GetValue(22, true); }
-			set { SetValue(22, value);}
+			get { return (System.Decimal)GetValue((int)ItemActivityFieldIndex.Period6Qty, true); }
+			set { SetValue((int)ItemActivityFieldIndex.Period6Qty, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field Period7. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.Decimal Period7
 		{
-			get { return (System.Decimal)GetValue(23, true); }
-			set { SetValue(23, value);}
+			get { return (System.Decimal)GetValue((int)ItemActivityFieldIndex.Period7, true); }
+			set { SetValue((int)ItemActivityFieldIndex.Period7, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field Period7Qty. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.Decimal Period7Qty
 		{
-			get { return (System.Decimal)GetValue(24, true); }
-			set { SetValue(24, value);}
+			get { return (System.Decimal)GetValue((int)ItemActivityFieldIndex.Period7Qty, true); }
+			set { SetValue((int)ItemActivityFieldIndex.Period7Qty, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field Period8. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.Decimal Period8
 		{
-			get { return (System.Decimal)GetValue(25, true); }
-			set { SetValue(25, value);}
+			get { return (System.Decimal)GetValue((int)ItemActivityFieldIndex.Period8, true); }
+			set { SetValue((int)ItemActivityFieldIndex.Period8, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field Period8Qty. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.Decimal Period8Qty
 		{
-			get { return (System.Decimal)GetValue(26, true); }
-			set { SetValue(26, value);}
+			get { return (System.Decimal)GetValue((int)ItemActivityFieldIndex.Period8Qty, true); }
+			set { SetValue((int)ItemActivityFieldIndex.Period8Qty, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field Period9. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.Decimal Period9
 		{
-			get { return (System.Decimal)GetValue(27, true); }
-			set { SetValue(27, value);}
+			get { return (System.Decimal)GetValue((int)ItemActivityFieldIndex.Period9, true); }
+			set { SetValue((int)ItemActivityFieldIndex.Period9, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field Period9Qty. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL.</remarks>
 		public virtual System.Decimal Period9Qty
 		{
-			get { return (System.Decimal)GetValue(28, true); }
-			set { SetValue(28, value);}
+			get { return (System.Decimal)GetValue((int)ItemActivityFieldIndex.Period9Qty, true); }
+			set { SetValue((int)ItemActivityFieldIndex.Period9Qty, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field QtyBalance. </summary>
@@ -381,16 +381,16 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 		{
 			// Every getter casts to its exact CLR type, so a non-null value of another type in the
 			// field makes the cast throw.
-			get { return (System.Decimal)GetValue(29, true); }
-			set { SetValue(29, value);}
+			get { return (System.Decimal)GetValue((int)ItemActivityFieldIndex.QtyBalance, true); }
+			set { SetValue((int)ItemActivityFieldIndex.QtyBalance, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field RecordId. </summary>
 		/// <remarks>Mandatory. The current value may not be NULL. This is the primary key field.</remarks>
 		public virtual System.Int32 RecordId
 		{
-			get { return (System.Int32)GetValue(30, true); }
-			set { SetValue(30, value);}
+			get { return (System.Int32)GetValue((int)ItemActivityFieldIndex.RecordId, true); }
+			set { SetValue((int)ItemActivityFieldIndex.RecordId, value);}
 		}
 
 		/// <summary>Sets and gets the value of the field YearIndex. </summary>
@@ -399,8 +399,8 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses
 		{
 			// YearIndex is Int16, so the cast from the stored value must stay System.Int16; an
 			// Int32 value here would make the unboxing throw.
-			get { return (System.Int16)GetValue(31, true); }
-			set { SetValue(31, value);}
+			get { return (System.Int16)GetValue((int)ItemActivityFieldIndex.YearIndex, true); }
+			set { SetValue((int)ItemActivityFieldIndex.YearIndex, value);}
 		}
 		#endregion
 
