@@ -49,14 +49,14 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			/// <param name="setProperty">Writes through the navigator property.</param>
 			/// <param name="staticRelation">Shared relation object used for syncing.</param>
 			/// <param name="relationCreator">Creates a new relation object.</param>
-			/// <param name="a8">Not used.</param>
+			/// <param name="unused1">Not used; the callers pass null.</param>
 			/// <param name="fkFieldIndexes">Indexes of this entity's foreign key fields set from the related entity; null when the key is on the other side.</param>
-			/// <param name="a10">Not used.</param>
-			/// <param name="flag">Not used.</param>
+			/// <param name="unused2">Not used; the callers pass null.</param>
+			/// <param name="unused3">Not used; the callers pass true, and false only on the foreign key side of a 1:1 relation.</param>
 			/// <param name="relatedEntityTypeValue">EntityType value of the related entity.</param>
 			protected void AddNavigatorMetaData<TEntity, TRelated>(string navigatorName, string oppositeNavigatorName, Action<TEntity, TRelated> setField,
 				Func<TEntity, TRelated> getField, Action<TEntity, TRelated> setProperty, IEntityRelation staticRelation, Func<IEntityRelation> relationCreator,
-				object a8, int[] fkFieldIndexes, object a10, bool flag, int relatedEntityTypeValue)
+				object unused1, int[] fkFieldIndexes, object unused2, bool unused3, int relatedEntityTypeValue)
 			{
 				_navigators[navigatorName] = new NavigatorInfo
 				{
