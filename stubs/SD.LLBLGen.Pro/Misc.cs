@@ -26,10 +26,10 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	public static class DictionaryExtensionMethods
 	{
 		/// <summary>The value stored under the key given, or the default of TValue when the key is missing.</summary>
-		public static TValue GetValue<TKey, TValue>(this Dictionary<TKey, TValue> d, TKey key)
+		public static TValue GetValue<TKey, TValue>(this Dictionary<TKey, TValue> dictionary, TKey key)
 		{
 			TValue value;
-			d.TryGetValue(key, out value);
+			dictionary.TryGetValue(key, out value);
 			return value;
 		}
 	}
