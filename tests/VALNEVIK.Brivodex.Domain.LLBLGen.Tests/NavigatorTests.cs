@@ -46,7 +46,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.Tests
 		}
 
 		[Fact]
-		public void MendedRegistrationsFetchAndSyncTheRightAccount()
+		public void AccountNavigatorsFetchAndSyncTheRightAccount()
 		{
 			var template = new PurchaseQuoteLineTemplateEntity { Account = new AccountEntity(31) };
 			var companyDefault = new CompanyDefaultAccountEntity { Account = new AccountEntity(12) };
