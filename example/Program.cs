@@ -33,14 +33,14 @@ namespace Example
 			// 2. Navigators: foreign key sync and the reverse collection.
 			var rule = new BankFeedRuleEntity();
 			rule.Card = card;
-			var line = new BankFeedRuleAllocationEntity();
-			rule.BankFeedRuleAllocations.Add(line);
+			var allocation = new BankFeedRuleAllocationEntity();
+			rule.BankFeedRuleAllocations.Add(allocation);
 			var template = new PurchaseQuoteLineTemplateEntity { Account = new AccountEntity(31) };
 			var companyDefault = new CompanyDefaultAccountEntity { Account = new AccountEntity(12) };
 			var currency = new CurrencyEntity(3);
 			var account = new AccountEntity(12) { Currency = currency };
 			card.Currency = currency;
-			Console.WriteLine($"2 navigators: rule.CardId={rule.CardId} card.BankFeedRules={card.BankFeedRules.Count} allocation points back={line.BankFeedRule == rule} " +
+			Console.WriteLine($"2 navigators: rule.CardId={rule.CardId} card.BankFeedRules={card.BankFeedRules.Count} allocation points back={allocation.BankFeedRule == rule} " +
 				$"PurchaseQuoteLineTemplate.AccountId={template.AccountId} CompanyDefaultAccount.AccountRecordId={companyDefault.AccountRecordId} " +
 				$"Account.ForeignCurrencyId={account.ForeignCurrencyId} Card.ForeignCurrencyId={card.ForeignCurrencyId} currency.Accounts={currency.Accounts.Count} currency.Cards={currency.Cards.Count}");
 
