@@ -24,13 +24,13 @@ namespace Example
 
 		public static void Main()
 		{
-			// 1. Entities: typed fields, defaults, change tracking.
+			// Entities: typed fields, defaults, change tracking.
 			var card = new CardEntity(7);
 			card.Name = "Acme";
 			Console.WriteLine($"1 entity: Name={card.Name} changed={card.Fields[(int)CardFieldIndex.Name].IsChanged} IsNew={card.IsNew} IsDirty={card.IsDirty} " +
 				$"unset CardType={new CardEntity().CardType} unset ForeignCurrencyId={new CardEntity().ForeignCurrencyId?.ToString() ?? "null"} IEntity.Id={((IEntity)card).Id}");
 
-			// 2. Navigators: foreign key sync and the reverse collection.
+			// Navigators: foreign key sync and the reverse collection.
 			var rule = new BankFeedRuleEntity();
 			rule.Card = card;
 			var allocation = new BankFeedRuleAllocationEntity();
@@ -44,51 +44,51 @@ namespace Example
 				$"PurchaseQuoteLineTemplate.AccountId={template.AccountId} CompanyDefaultAccount.AccountRecordId={companyDefault.AccountRecordId} " +
 				$"Account.ForeignCurrencyId={account.ForeignCurrencyId} Card.ForeignCurrencyId={card.ForeignCurrencyId} currency.Accounts={currency.Accounts.Count} currency.Cards={currency.Cards.Count}");
 
-			// 3. Prefetch paths.
+			// Prefetch paths.
 			var prefetch = CardEntity.PrefetchPathCurrency;
 			Console.WriteLine($"3 prefetch: navigator={prefetch.PropertyName} fetches={(EntityType)prefetch.EntityTypeValueToFetch} relation={prefetch.Relation.TypeOfRelation}");
 
-			// 4. Relations.
+			// Relations.
 			var relation = CardEntity.Relations.CurrencyEntityUsingForeignCurrencyId;
 			Console.WriteLine($"4 relation: {relation.TypeOfRelation} '{relation.MappedFieldName}' PK={relation.PrimaryKeyFields[0].EntityName}.{relation.PrimaryKeyFields[0].Name} " +
 				$"FK={relation.ForeignKeyFields[0].EntityName}.{relation.ForeignKeyFields[0].Name}");
 
-			// 5. Typed fields.
+			// Typed fields.
 			var field = CardFields.Name;
 			Console.WriteLine($"5 typed field: {field.EntityName}.{field.Name} {field.DataType.Name} length={field.MaxLength}");
 
-			// 6. Factories.
+			// Factories.
 			Console.WriteLine($"6 factories: {GeneralEntityFactory.Create(EntityType.CardEntity).GetType().Name} unknown={GeneralEntityFactory.Create((EntityType)9999)?.ToString() ?? "null"} " +
 				$"{EntityFactoryFactory.GetFactory(typeof(CardEntity)).ForEntityName} fields={EntityFieldsFactory.CreateEntityFieldsObject(EntityType.BankFeedRuleEntity).Count} " +
 				$"{new ElementCreator().GetFactory((int)EntityType.AccountEntity).ForEntityName}");
 
-			// 7. QuerySpec.
+			// QuerySpec.
 			Console.WriteLine($"7 query: {new QueryFactory().Card.ForEntityType.Name}");
 
-			// 8. LINQ.
+			// LINQ.
 			var linq = new LinqMetaData(new ExampleAdapter());
 			var source = (SD.LLBLGen.Pro.LinqSupportClasses.DataSource2<CardEntity>)linq.GetQueryableForEntity((int)EntityType.CardEntity);
 			Console.WriteLine($"8 linq: {source.ElementType.Name} adapter={source.AdapterToUse.GetType().Name} " +
 				$"unlisted={linq.GetQueryableForEntity((int)EntityType.InvoicePaymentScheduleEntity)?.ToString() ?? "null"}");
 
-			// 9. Model metadata.
+			// Model metadata.
 			var info = ModelInfoProviderSingleton.GetInstance().GetFieldInfo("BankFeedRuleAllocationEntity", "AllocationValue");
 			Console.WriteLine($"9 metadata: {info.EntityName}.{info.Name} {info.DataType.Name} scale={info.Scale} precision={info.Precision} nullable={info.IsNullable}");
 
-			// 10. Concurrency predicate.
+			// Concurrency predicate.
 			var predicate = new ConcurrencyPredicate().CreatePredicate(ConcurrencyPredicateType.Save, card);
 			var compare = (FieldCompareValuePredicate)predicate[0];
 			Console.WriteLine($"10 concurrency: {compare.Field.Name} {compare.Operator} other type={new ConcurrencyPredicate().CreatePredicate((ConcurrencyPredicateType)5, card)?.ToString() ?? "null"}");
 
-			// 11. Clone.
+			// Clone.
 			var clone = (CardEntity)((ICloneable)card).Clone();
 			Console.WriteLine($"11 clone: {clone.GetType().Name} Name={clone.Name} RecordId={clone.RecordId} same={ReferenceEquals(clone, card)}");
 
-			// 12. LastModified stamping.
+			// LastModified stamping.
 			CommonEntityBase.UpdateLastModifiedDate(card);
 			Console.WriteLine($"12 last modified: {card.LastModified:yyyy-MM-dd} changed={card.Fields["LastModified"].IsChanged}");
 
-			// 13. Domain views.
+			// Domain views.
 			var split = new BankFeedRuleEntity();
 			split.BankFeedRuleAllocations.Add(new BankFeedRuleAllocationEntity { AllocationValue = 33.333m });
 			split.BankFeedRuleAllocations.Add(new BankFeedRuleAllocationEntity { AllocationValue = 20m, AllocationType = 1 });
@@ -98,13 +98,13 @@ namespace Example
 			Console.WriteLine($"13 domain: split={string.Join(", ", ((IBankFeedRule)split).BankFeedRuleAllocations.Select(a => a.Amount))} " +
 				$"DescriptionDisplay={transaction.DescriptionDisplay} Date={transaction.Date:yyyy-MM-dd}");
 
-			// 14. Bank-feed DTOs.
+			// Bank-feed DTOs.
 			var nz = new BankFeedTransactionLine { Description = "Coffee", TransactionCode = 30, CountryCode = "NZ" };
 			var other = new BankFeedTransactionLine { Description = "Coffee", TransactionCode = 5, CurrencyCode = "AUD" };
 			Console.WriteLine($"14 dto: NZ {nz.TransType} '{nz.DescriptionDisplay}', other {other.TransType} '{other.DescriptionDisplay}', " +
 				$"match hash={new MatchBankTransactionsWithJournalLines { BankFeedTransactionId = 2, JournalLineId = 5 }.GetHashCode()}");
 
-			// 15. MutableAmount.
+			// MutableAmount.
 			var amount = new MutableAmount(5m);
 			((IMutableAmount)amount).Value = 9m;
 			Console.WriteLine($"15 amount: value={((IAmount)amount).Value} compare to 7={amount.CompareTo(new MutableAmount(7m))}");
