@@ -34,7 +34,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 
 		public void Add(TBusinessObject item)
 		{
-			var entity = ConvertBusinessObjecyToEntity(item);
+			var entity = ConvertBusinessObjectToEntity(item);
 			_entityCollection.Add(entity);
 		}
 
@@ -61,7 +61,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 
 		public bool Remove(TBusinessObject item)
 		{
-			var entity = ConvertBusinessObjecyToEntity(item);
+			var entity = ConvertBusinessObjectToEntity(item);
 			return _entityCollection.Remove(entity);
 		}
 
@@ -69,13 +69,13 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 		public bool IsReadOnly { get { return _entityCollection.IsReadOnly; } }
 		public int IndexOf(TBusinessObject item)
 		{
-			var entity = ConvertBusinessObjecyToEntity(item);
+			var entity = ConvertBusinessObjectToEntity(item);
 			return _entityCollection.IndexOf(entity);
 		}
 
 		public void Insert(int index, TBusinessObject item)
 		{
-			var entity = ConvertBusinessObjecyToEntity(item);
+			var entity = ConvertBusinessObjectToEntity(item);
 			_entityCollection.Insert(index, entity);
 		}
 
@@ -91,7 +91,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.HelperClasses
 			set { _entityCollection[index] = value as TEntity; }
 		}
 
-		private static TEntity ConvertBusinessObjecyToEntity(TBusinessObject item)
+		private static TEntity ConvertBusinessObjectToEntity(TBusinessObject item)
 		{
 			// Add, Remove, IndexOf and Insert reject null, and the cast throws
 			// InvalidCastException for a business object that is not a TEntity.
