@@ -242,28 +242,27 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses {
 		/// <summary>The AccountId property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> AccountId
 		{
-			// Each accessor reads and writes the field by its position in the entity's field list,
-			// not by name. Indices here run from 0 to 79 in the same order as the properties, and
-			// every one must match the position of the same field in the entity's metadata. If a
+			// Each accessor reads and writes the field by its position in the entity's field list.
+			// Every index must match the position of the same field in the entity's metadata. If a
 			// field is inserted, removed or reordered there, every later index has to shift with
 			// it. Otherwise a property silently reads or writes a neighbouring column. Nullable
 			// value types pass false as the second argument, so a stored null comes back as null.
-			get { return (Nullable<int>)GetValue(0, false); }
-			set { SetValue(0, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.AccountId, false); }
+			set { SetValue((int)BusinessEventFieldIndex.AccountId, value); }
 		}
 
 		/// <summary>The ActivitySlipTransactionId property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> ActivitySlipTransactionId
 		{
-			get { return (Nullable<int>)GetValue(1, false); }
-			set { SetValue(1, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.ActivitySlipTransactionId, false); }
+			set { SetValue((int)BusinessEventFieldIndex.ActivitySlipTransactionId, value); }
 		}
 
 		/// <summary>The ActivityTransactionId property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> ActivityTransactionId
 		{
-			get { return (Nullable<int>)GetValue(2, false); }
-			set { SetValue(2, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.ActivityTransactionId, false); }
+			set { SetValue((int)BusinessEventFieldIndex.ActivityTransactionId, value); }
 		}
 
 		/// <summary>The Address property of the Entity BusinessEvent</summary>
@@ -272,165 +271,164 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses {
 			// String fields pass true as the second argument, unlike the nullable numeric fields
 			// around them. Callers should check for both null and empty text rather than assume
 			// the field is never null.
-			get { return (string)GetValue(3, true); }
-			set { SetValue(3, value); }
+			get { return (string)GetValue((int)BusinessEventFieldIndex.Address, true); }
+			set { SetValue((int)BusinessEventFieldIndex.Address, value); }
 		}
 
 		/// <summary>The AllocatedAmount property of the Entity BusinessEvent</summary>
 		public virtual Nullable<decimal> AllocatedAmount
 		{
-			get { return (Nullable<decimal>)GetValue(4, false); }
-			set { SetValue(4, value); }
+			get { return (Nullable<decimal>)GetValue((int)BusinessEventFieldIndex.AllocatedAmount, false); }
+			set { SetValue((int)BusinessEventFieldIndex.AllocatedAmount, value); }
 		}
 
 		/// <summary>The AllocatedAmountForeign property of the Entity BusinessEvent</summary>
 		public virtual Nullable<decimal> AllocatedAmountForeign
 		{
-			get { return (Nullable<decimal>)GetValue(5, false); }
-			set { SetValue(5, value); }
+			get { return (Nullable<decimal>)GetValue((int)BusinessEventFieldIndex.AllocatedAmountForeign, false); }
+			set { SetValue((int)BusinessEventFieldIndex.AllocatedAmountForeign, value); }
 		}
 
 		/// <summary>The AppliedAmount property of the Entity BusinessEvent</summary>
 		public virtual Nullable<decimal> AppliedAmount
 		{
-			get { return (Nullable<decimal>)GetValue(6, false); }
-			set { SetValue(6, value); }
+			get { return (Nullable<decimal>)GetValue((int)BusinessEventFieldIndex.AppliedAmount, false); }
+			set { SetValue((int)BusinessEventFieldIndex.AppliedAmount, value); }
 		}
 
 		/// <summary>The AppliedAmountForeign property of the Entity BusinessEvent</summary>
 		public virtual Nullable<decimal> AppliedAmountForeign
 		{
-			get { return (Nullable<decimal>)GetValue(7, false); }
-			set { SetValue(7, value); }
+			get { return (Nullable<decimal>)GetValue((int)BusinessEventFieldIndex.AppliedAmountForeign, false); }
+			set { SetValue((int)BusinessEventFieldIndex.AppliedAmountForeign, value); }
 		}
 
 		/// <summary>The BfcreationRuleId property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> BfcreationRuleId
 		{
-			get { return (Nullable<int>)GetValue(8, false); }
-			set { SetValue(8, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.BfcreationRuleId, false); }
+			set { SetValue((int)BusinessEventFieldIndex.BfcreationRuleId, value); }
 		}
 
 		/// <summary>The CachedAmount property of the Entity BusinessEvent</summary>
 		public virtual Nullable<decimal> CachedAmount
 		{
-			get { return (Nullable<decimal>)GetValue(9, false); }
-			set { SetValue(9, value); }
+			get { return (Nullable<decimal>)GetValue((int)BusinessEventFieldIndex.CachedAmount, false); }
+			set { SetValue((int)BusinessEventFieldIndex.CachedAmount, value); }
 		}
 
 		/// <summary>The CachedAmountForeign property of the Entity BusinessEvent</summary>
 		public virtual Nullable<decimal> CachedAmountForeign
 		{
-			get { return (Nullable<decimal>)GetValue(10, false); }
-			set { SetValue(10, value); }
+			get { return (Nullable<decimal>)GetValue((int)BusinessEventFieldIndex.CachedAmountForeign, false); }
+			set { SetValue((int)BusinessEventFieldIndex.CachedAmountForeign, value); }
 		}
 
 		/// <summary>The CachedDateClosed property of the Entity BusinessEvent</summary>
 		public virtual Nullable<DateTime> CachedDateClosed
 		{
-			get { return (Nullable<DateTime>)GetValue(11, false); }
-			set { SetValue(11, value); }
+			get { return (Nullable<DateTime>)GetValue((int)BusinessEventFieldIndex.CachedDateClosed, false); }
+			set { SetValue((int)BusinessEventFieldIndex.CachedDateClosed, value); }
 		}
 
 		/// <summary>The CachedLastPaymentDate property of the Entity BusinessEvent</summary>
 		public virtual Nullable<DateTime> CachedLastPaymentDate
 		{
-			get { return (Nullable<DateTime>)GetValue(12, false); }
-			set { SetValue(12, value); }
+			get { return (Nullable<DateTime>)GetValue((int)BusinessEventFieldIndex.CachedLastPaymentDate, false); }
+			set { SetValue((int)BusinessEventFieldIndex.CachedLastPaymentDate, value); }
 		}
 
 		/// <summary>The CachedTaxAmount property of the Entity BusinessEvent</summary>
 		public virtual Nullable<decimal> CachedTaxAmount
 		{
-			get { return (Nullable<decimal>)GetValue(13, false); }
-			set { SetValue(13, value); }
+			get { return (Nullable<decimal>)GetValue((int)BusinessEventFieldIndex.CachedTaxAmount, false); }
+			set { SetValue((int)BusinessEventFieldIndex.CachedTaxAmount, value); }
 		}
 
 		/// <summary>The CachedTaxAmountForeign property of the Entity BusinessEvent</summary>
 		public virtual Nullable<decimal> CachedTaxAmountForeign
 		{
-			get { return (Nullable<decimal>)GetValue(14, false); }
-			set { SetValue(14, value); }
+			get { return (Nullable<decimal>)GetValue((int)BusinessEventFieldIndex.CachedTaxAmountForeign, false); }
+			set { SetValue((int)BusinessEventFieldIndex.CachedTaxAmountForeign, value); }
 		}
 
 		/// <summary>The CardCompanyName property of the Entity BusinessEvent</summary>
 		public virtual string CardCompanyName
 		{
-			get { return (string)GetValue(15, true); }
-			set { SetValue(15, value); }
+			get { return (string)GetValue((int)BusinessEventFieldIndex.CardCompanyName, true); }
+			set { SetValue((int)BusinessEventFieldIndex.CardCompanyName, value); }
 		}
 
 		/// <summary>The CardFirstName property of the Entity BusinessEvent</summary>
 		public virtual string CardFirstName
 		{
-			get { return (string)GetValue(16, true); }
-			set { SetValue(16, value); }
+			get { return (string)GetValue((int)BusinessEventFieldIndex.CardFirstName, true); }
+			set { SetValue((int)BusinessEventFieldIndex.CardFirstName, value); }
 		}
 
 		/// <summary>The CardId property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> CardId
 		{
-			get { return (Nullable<int>)GetValue(17, false); }
-			set { SetValue(17, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.CardId, false); }
+			set { SetValue((int)BusinessEventFieldIndex.CardId, value); }
 		}
 
 		/// <summary>The CardLastName property of the Entity BusinessEvent</summary>
 		public virtual string CardLastName
 		{
-			get { return (string)GetValue(18, true); }
-			set { SetValue(18, value); }
+			get { return (string)GetValue((int)BusinessEventFieldIndex.CardLastName, true); }
+			set { SetValue((int)BusinessEventFieldIndex.CardLastName, value); }
 		}
 
 		/// <summary>The CategoryId property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> CategoryId
 		{
-			get { return (Nullable<int>)GetValue(19, false); }
-			set { SetValue(19, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.CategoryId, false); }
+			set { SetValue((int)BusinessEventFieldIndex.CategoryId, value); }
 		}
 
 		/// <summary>The ChangeCtr property of the Entity BusinessEvent</summary>
 		public virtual byte[] ChangeCtr
 		{
 			// This property has a getter only, so callers cannot assign the counter through the
-			// entity. It is read at index 20 like any other field. Indices 19 and 21 on either
-			// side keep the positional sequence unbroken, so this slot must stay in place even
+			// entity. It is read like any other field, and this slot must stay in place even
 			// though it has no setter.
-			get { return (byte[])GetValue(20, true); }
+			get { return (byte[])GetValue((int)BusinessEventFieldIndex.ChangeCtr, true); }
 		}
 
 		/// <summary>The ChequeAlreadyPrinted property of the Entity BusinessEvent</summary>
 		public virtual Nullable<bool> ChequeAlreadyPrinted
 		{
-			get { return (Nullable<bool>)GetValue(21, false); }
-			set { SetValue(21, value); }
+			get { return (Nullable<bool>)GetValue((int)BusinessEventFieldIndex.ChequeAlreadyPrinted, false); }
+			set { SetValue((int)BusinessEventFieldIndex.ChequeAlreadyPrinted, value); }
 		}
 
 		/// <summary>The Comment property of the Entity BusinessEvent</summary>
 		public virtual string Comment
 		{
-			get { return (string)GetValue(22, true); }
-			set { SetValue(22, value); }
+			get { return (string)GetValue((int)BusinessEventFieldIndex.Comment, true); }
+			set { SetValue((int)BusinessEventFieldIndex.Comment, value); }
 		}
 
 		/// <summary>The ConnectedBusinessEventId property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> ConnectedBusinessEventId
 		{
-			get { return (Nullable<int>)GetValue(23, false); }
-			set { SetValue(23, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.ConnectedBusinessEventId, false); }
+			set { SetValue((int)BusinessEventFieldIndex.ConnectedBusinessEventId, value); }
 		}
 
 		/// <summary>The CurrencyExchangeRate property of the Entity BusinessEvent</summary>
 		public virtual Nullable<decimal> CurrencyExchangeRate
 		{
-			get { return (Nullable<decimal>)GetValue(24, false); }
-			set { SetValue(24, value); }
+			get { return (Nullable<decimal>)GetValue((int)BusinessEventFieldIndex.CurrencyExchangeRate, false); }
+			set { SetValue((int)BusinessEventFieldIndex.CurrencyExchangeRate, value); }
 		}
 
 		/// <summary>The CustomerPaymentId property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> CustomerPaymentId
 		{
-			get { return (Nullable<int>)GetValue(25, false); }
-			set { SetValue(25, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.CustomerPaymentId, false); }
+			set { SetValue((int)BusinessEventFieldIndex.CustomerPaymentId, value); }
 		}
 
 		/// <summary>The DateOccurred property of the Entity BusinessEvent</summary>
@@ -441,8 +439,8 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses {
 			// the read return a value for a row whose field is null, or for a new entity that has
 			// not been set yet. Callers should not treat the returned date as proof the field was
 			// filled.
-			get { return (DateTime)GetValue(26, true); }
-			set { SetValue(26, value); }
+			get { return (DateTime)GetValue((int)BusinessEventFieldIndex.DateOccurred, true); }
+			set { SetValue((int)BusinessEventFieldIndex.DateOccurred, value); }
 		}
 
 		/// <summary>The DateOccurredIs13Period property of the Entity BusinessEvent</summary>
@@ -451,57 +449,57 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses {
 			// Same rule as DateOccurred: this is a non-nullable bool read with true. An unset
 			// field reads as a plain bool rather than throwing, so false here can mean either
 			// stored false or never set.
-			get { return (bool)GetValue(27, true); }
-			set { SetValue(27, value); }
+			get { return (bool)GetValue((int)BusinessEventFieldIndex.DateOccurredIs13Period, true); }
+			set { SetValue((int)BusinessEventFieldIndex.DateOccurredIs13Period, value); }
 		}
 
 		/// <summary>The DeliveryAction property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> DeliveryAction
 		{
-			get { return (Nullable<int>)GetValue(28, false); }
-			set { SetValue(28, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.DeliveryAction, false); }
+			set { SetValue((int)BusinessEventFieldIndex.DeliveryAction, value); }
 		}
 
 		/// <summary>The DeliveryIntention property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> DeliveryIntention
 		{
-			get { return (Nullable<int>)GetValue(29, false); }
-			set { SetValue(29, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.DeliveryIntention, false); }
+			set { SetValue((int)BusinessEventFieldIndex.DeliveryIntention, value); }
 		}
 
 		/// <summary>The Description property of the Entity BusinessEvent</summary>
 		public virtual string Description
 		{
-			get { return (string)GetValue(30, true); }
-			set { SetValue(30, value); }
+			get { return (string)GetValue((int)BusinessEventFieldIndex.Description, true); }
+			set { SetValue((int)BusinessEventFieldIndex.Description, value); }
 		}
 
 		/// <summary>The EmployeePaymentMethod property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> EmployeePaymentMethod
 		{
-			get { return (Nullable<int>)GetValue(31, false); }
-			set { SetValue(31, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.EmployeePaymentMethod, false); }
+			set { SetValue((int)BusinessEventFieldIndex.EmployeePaymentMethod, value); }
 		}
 
 		/// <summary>The EtpReason property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> EtpReason
 		{
-			get { return (Nullable<int>)GetValue(32, false); }
-			set { SetValue(32, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.EtpReason, false); }
+			set { SetValue((int)BusinessEventFieldIndex.EtpReason, value); }
 		}
 
 		/// <summary>The ForeignCurrencyCode property of the Entity BusinessEvent</summary>
 		public virtual string ForeignCurrencyCode
 		{
-			get { return (string)GetValue(33, true); }
-			set { SetValue(33, value); }
+			get { return (string)GetValue((int)BusinessEventFieldIndex.ForeignCurrencyCode, true); }
+			set { SetValue((int)BusinessEventFieldIndex.ForeignCurrencyCode, value); }
 		}
 
 		/// <summary>The ForeignCurrencyId property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> ForeignCurrencyId
 		{
-			get { return (Nullable<int>)GetValue(34, false); }
-			set { SetValue(34, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.ForeignCurrencyId, false); }
+			set { SetValue((int)BusinessEventFieldIndex.ForeignCurrencyId, value); }
 		}
 
 		/// <summary>The IsDeletable property of the Entity BusinessEvent</summary>
@@ -510,50 +508,50 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses {
 			// IsDeletable, IsEditable, IsExcludedFromReportablePayments and IsSystem are plain
 			// bools read with true. An unset field reads as false rather than null. Code that must
 			// tell "not set" from "false" cannot do so through these properties.
-			get { return (bool)GetValue(35, true); }
-			set { SetValue(35, value); }
+			get { return (bool)GetValue((int)BusinessEventFieldIndex.IsDeletable, true); }
+			set { SetValue((int)BusinessEventFieldIndex.IsDeletable, value); }
 		}
 
 		/// <summary>The IsDeposited property of the Entity BusinessEvent</summary>
 		public virtual Nullable<bool> IsDeposited
 		{
-			get { return (Nullable<bool>)GetValue(36, false); }
-			set { SetValue(36, value); }
+			get { return (Nullable<bool>)GetValue((int)BusinessEventFieldIndex.IsDeposited, false); }
+			set { SetValue((int)BusinessEventFieldIndex.IsDeposited, value); }
 		}
 
 		/// <summary>The IsEditable property of the Entity BusinessEvent</summary>
 		public virtual bool IsEditable
 		{
-			get { return (bool)GetValue(37, true); }
-			set { SetValue(37, value); }
+			get { return (bool)GetValue((int)BusinessEventFieldIndex.IsEditable, true); }
+			set { SetValue((int)BusinessEventFieldIndex.IsEditable, value); }
 		}
 
 		/// <summary>The IsElectronicallyProcessed property of the Entity BusinessEvent</summary>
 		public virtual Nullable<bool> IsElectronicallyProcessed
 		{
-			get { return (Nullable<bool>)GetValue(38, false); }
-			set { SetValue(38, value); }
+			get { return (Nullable<bool>)GetValue((int)BusinessEventFieldIndex.IsElectronicallyProcessed, false); }
+			set { SetValue((int)BusinessEventFieldIndex.IsElectronicallyProcessed, value); }
 		}
 
 		/// <summary>The IsExcludedFromReportablePayments property of the Entity BusinessEvent</summary>
 		public virtual bool IsExcludedFromReportablePayments
 		{
-			get { return (bool)GetValue(39, true); }
-			set { SetValue(39, value); }
+			get { return (bool)GetValue((int)BusinessEventFieldIndex.IsExcludedFromReportablePayments, true); }
+			set { SetValue((int)BusinessEventFieldIndex.IsExcludedFromReportablePayments, value); }
 		}
 
 		/// <summary>The IsSystem property of the Entity BusinessEvent</summary>
 		public virtual bool IsSystem
 		{
-			get { return (bool)GetValue(40, true); }
-			set { SetValue(40, value); }
+			get { return (bool)GetValue((int)BusinessEventFieldIndex.IsSystem, true); }
+			set { SetValue((int)BusinessEventFieldIndex.IsSystem, value); }
 		}
 
 		/// <summary>The IsTransfer property of the Entity BusinessEvent</summary>
 		public virtual Nullable<bool> IsTransfer
 		{
-			get { return (Nullable<bool>)GetValue(41, false); }
-			set { SetValue(41, value); }
+			get { return (Nullable<bool>)GetValue((int)BusinessEventFieldIndex.IsTransfer, false); }
+			set { SetValue((int)BusinessEventFieldIndex.IsTransfer, value); }
 		}
 
 		/// <summary>The LastModified property of the Entity BusinessEvent</summary>
@@ -561,99 +559,99 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses {
 		{
 			// LastModified is non-nullable and read with true, like DateOccurred. A fresh, unsaved
 			// entity therefore yields a default date, not null.
-			get { return (DateTime)GetValue(42, true); }
-			set { SetValue(42, value); }
+			get { return (DateTime)GetValue((int)BusinessEventFieldIndex.LastModified, true); }
+			set { SetValue((int)BusinessEventFieldIndex.LastModified, value); }
 		}
 
 		/// <summary>The LifecycleUid property of the Entity BusinessEvent</summary>
 		public virtual Nullable<Guid> LifecycleUid
 		{
-			get { return (Nullable<Guid>)GetValue(43, false); }
-			set { SetValue(43, value); }
+			get { return (Nullable<Guid>)GetValue((int)BusinessEventFieldIndex.LifecycleUid, false); }
+			set { SetValue((int)BusinessEventFieldIndex.LifecycleUid, value); }
 		}
 
 		/// <summary>The LinkedRefundId property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> LinkedRefundId
 		{
-			get { return (Nullable<int>)GetValue(44, false); }
-			set { SetValue(44, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.LinkedRefundId, false); }
+			set { SetValue((int)BusinessEventFieldIndex.LinkedRefundId, value); }
 		}
 
 		/// <summary>The Memo property of the Entity BusinessEvent</summary>
 		public virtual string Memo
 		{
-			get { return (string)GetValue(45, true); }
-			set { SetValue(45, value); }
+			get { return (string)GetValue((int)BusinessEventFieldIndex.Memo, true); }
+			set { SetValue((int)BusinessEventFieldIndex.Memo, value); }
 		}
 
 		/// <summary>The NumberOfPayPeriods property of the Entity BusinessEvent</summary>
 		public virtual Nullable<decimal> NumberOfPayPeriods
 		{
-			get { return (Nullable<decimal>)GetValue(46, false); }
-			set { SetValue(46, value); }
+			get { return (Nullable<decimal>)GetValue((int)BusinessEventFieldIndex.NumberOfPayPeriods, false); }
+			set { SetValue((int)BusinessEventFieldIndex.NumberOfPayPeriods, value); }
 		}
 
 		/// <summary>The OnlinePaymentMethod property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> OnlinePaymentMethod
 		{
-			get { return (Nullable<int>)GetValue(47, false); }
-			set { SetValue(47, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.OnlinePaymentMethod, false); }
+			set { SetValue((int)BusinessEventFieldIndex.OnlinePaymentMethod, value); }
 		}
 
 		/// <summary>The PaymentDetailsId property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> PaymentDetailsId
 		{
-			get { return (Nullable<int>)GetValue(48, false); }
-			set { SetValue(48, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.PaymentDetailsId, false); }
+			set { SetValue((int)BusinessEventFieldIndex.PaymentDetailsId, value); }
 		}
 
 		/// <summary>The PayPeriodCount property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> PayPeriodCount
 		{
-			get { return (Nullable<int>)GetValue(49, false); }
-			set { SetValue(49, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.PayPeriodCount, false); }
+			set { SetValue((int)BusinessEventFieldIndex.PayPeriodCount, value); }
 		}
 
 		/// <summary>The PayPeriodEnd property of the Entity BusinessEvent</summary>
 		public virtual Nullable<DateTime> PayPeriodEnd
 		{
-			get { return (Nullable<DateTime>)GetValue(50, false); }
-			set { SetValue(50, value); }
+			get { return (Nullable<DateTime>)GetValue((int)BusinessEventFieldIndex.PayPeriodEnd, false); }
+			set { SetValue((int)BusinessEventFieldIndex.PayPeriodEnd, value); }
 		}
 
 		/// <summary>The PayPeriodStart property of the Entity BusinessEvent</summary>
 		public virtual Nullable<DateTime> PayPeriodStart
 		{
-			get { return (Nullable<DateTime>)GetValue(51, false); }
-			set { SetValue(51, value); }
+			get { return (Nullable<DateTime>)GetValue((int)BusinessEventFieldIndex.PayPeriodStart, false); }
+			set { SetValue((int)BusinessEventFieldIndex.PayPeriodStart, value); }
 		}
 
 		/// <summary>The PromisedDate property of the Entity BusinessEvent</summary>
 		public virtual Nullable<DateTime> PromisedDate
 		{
-			get { return (Nullable<DateTime>)GetValue(52, false); }
-			set { SetValue(52, value); }
+			get { return (Nullable<DateTime>)GetValue((int)BusinessEventFieldIndex.PromisedDate, false); }
+			set { SetValue((int)BusinessEventFieldIndex.PromisedDate, value); }
 		}
 
 		/// <summary>The PurchaseEventId property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> PurchaseEventId
 		{
-			get { return (Nullable<int>)GetValue(53, false); }
-			set { SetValue(53, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.PurchaseEventId, false); }
+			set { SetValue((int)BusinessEventFieldIndex.PurchaseEventId, value); }
 		}
 
 		/// <summary>The PurchaseOrigin property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> PurchaseOrigin
 		{
-			get { return (Nullable<int>)GetValue(54, false); }
-			set { SetValue(54, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.PurchaseOrigin, false); }
+			set { SetValue((int)BusinessEventFieldIndex.PurchaseOrigin, value); }
 		}
 
 		/// <summary>The ReceiptPrinted property of the Entity BusinessEvent</summary>
 		public virtual Nullable<bool> ReceiptPrinted
 		{
-			get { return (Nullable<bool>)GetValue(55, false); }
-			set { SetValue(55, value); }
+			get { return (Nullable<bool>)GetValue((int)BusinessEventFieldIndex.ReceiptPrinted, false); }
+			set { SetValue((int)BusinessEventFieldIndex.ReceiptPrinted, value); }
 		}
 
 		/// <summary>The RecordId property of the Entity BusinessEvent</summary>
@@ -662,155 +660,155 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses {
 			// RecordId is a non-nullable int read with true. An entity that has not been loaded or
 			// assigned reads as the default int, so zero cannot be used to tell a real record from
 			// an empty one.
-			get { return (int)GetValue(56, true); }
-			set { SetValue(56, value); }
+			get { return (int)GetValue((int)BusinessEventFieldIndex.RecordId, true); }
+			set { SetValue((int)BusinessEventFieldIndex.RecordId, value); }
 		}
 
 		/// <summary>The ReferenceForCard property of the Entity BusinessEvent</summary>
 		public virtual string ReferenceForCard
 		{
-			get { return (string)GetValue(57, true); }
-			set { SetValue(57, value); }
+			get { return (string)GetValue((int)BusinessEventFieldIndex.ReferenceForCard, true); }
+			set { SetValue((int)BusinessEventFieldIndex.ReferenceForCard, value); }
 		}
 
 		/// <summary>The ReferralSourceId property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> ReferralSourceId
 		{
-			get { return (Nullable<int>)GetValue(58, false); }
-			set { SetValue(58, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.ReferralSourceId, false); }
+			set { SetValue((int)BusinessEventFieldIndex.ReferralSourceId, value); }
 		}
 
 		/// <summary>The ReversalBusinessEventId property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> ReversalBusinessEventId
 		{
-			get { return (Nullable<int>)GetValue(59, false); }
-			set { SetValue(59, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.ReversalBusinessEventId, false); }
+			set { SetValue((int)BusinessEventFieldIndex.ReversalBusinessEventId, value); }
 		}
 
 		/// <summary>The SaleEventId property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> SaleEventId
 		{
-			get { return (Nullable<int>)GetValue(60, false); }
-			set { SetValue(60, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.SaleEventId, false); }
+			set { SetValue((int)BusinessEventFieldIndex.SaleEventId, value); }
 		}
 
 		/// <summary>The SaleOrigin property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> SaleOrigin
 		{
-			get { return (Nullable<int>)GetValue(61, false); }
-			set { SetValue(61, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.SaleOrigin, false); }
+			set { SetValue((int)BusinessEventFieldIndex.SaleOrigin, value); }
 		}
 
 		/// <summary>The SalesPersonId property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> SalesPersonId
 		{
-			get { return (Nullable<int>)GetValue(62, false); }
-			set { SetValue(62, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.SalesPersonId, false); }
+			set { SetValue((int)BusinessEventFieldIndex.SalesPersonId, value); }
 		}
 
 		/// <summary>The SessionId property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> SessionId
 		{
-			get { return (Nullable<int>)GetValue(63, false); }
-			set { SetValue(63, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.SessionId, false); }
+			set { SetValue((int)BusinessEventFieldIndex.SessionId, value); }
 		}
 
 		/// <summary>The ShippingMethodId property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> ShippingMethodId
 		{
-			get { return (Nullable<int>)GetValue(64, false); }
-			set { SetValue(64, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.ShippingMethodId, false); }
+			set { SetValue((int)BusinessEventFieldIndex.ShippingMethodId, value); }
 		}
 
 		/// <summary>The SourcePurchaseOrderId property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> SourcePurchaseOrderId
 		{
-			get { return (Nullable<int>)GetValue(65, false); }
-			set { SetValue(65, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.SourcePurchaseOrderId, false); }
+			set { SetValue((int)BusinessEventFieldIndex.SourcePurchaseOrderId, value); }
 		}
 
 		/// <summary>The SourcePurchaseQuoteId property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> SourcePurchaseQuoteId
 		{
-			get { return (Nullable<int>)GetValue(66, false); }
-			set { SetValue(66, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.SourcePurchaseQuoteId, false); }
+			set { SetValue((int)BusinessEventFieldIndex.SourcePurchaseQuoteId, value); }
 		}
 
 		/// <summary>The SourceSaleOrderId property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> SourceSaleOrderId
 		{
-			get { return (Nullable<int>)GetValue(67, false); }
-			set { SetValue(67, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.SourceSaleOrderId, false); }
+			set { SetValue((int)BusinessEventFieldIndex.SourceSaleOrderId, value); }
 		}
 
 		/// <summary>The SourceSaleQuoteId property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> SourceSaleQuoteId
 		{
-			get { return (Nullable<int>)GetValue(68, false); }
-			set { SetValue(68, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.SourceSaleQuoteId, false); }
+			set { SetValue((int)BusinessEventFieldIndex.SourceSaleQuoteId, value); }
 		}
 
 		/// <summary>The SourceTemplateId property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> SourceTemplateId
 		{
-			get { return (Nullable<int>)GetValue(69, false); }
-			set { SetValue(69, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.SourceTemplateId, false); }
+			set { SetValue((int)BusinessEventFieldIndex.SourceTemplateId, value); }
 		}
 
 		/// <summary>The TaxablePaymentsReporting property of the Entity BusinessEvent</summary>
 		public virtual Nullable<bool> TaxablePaymentsReporting
 		{
-			get { return (Nullable<bool>)GetValue(70, false); }
-			set { SetValue(70, value); }
+			get { return (Nullable<bool>)GetValue((int)BusinessEventFieldIndex.TaxablePaymentsReporting, false); }
+			set { SetValue((int)BusinessEventFieldIndex.TaxablePaymentsReporting, value); }
 		}
 
 		/// <summary>The TermsId property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> TermsId
 		{
-			get { return (Nullable<int>)GetValue(71, false); }
-			set { SetValue(71, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.TermsId, false); }
+			set { SetValue((int)BusinessEventFieldIndex.TermsId, value); }
 		}
 
 		/// <summary>The Text01 property of the Entity BusinessEvent</summary>
 		public virtual string Text01
 		{
-			get { return (string)GetValue(72, true); }
-			set { SetValue(72, value); }
+			get { return (string)GetValue((int)BusinessEventFieldIndex.Text01, true); }
+			set { SetValue((int)BusinessEventFieldIndex.Text01, value); }
 		}
 
 		/// <summary>The Text02 property of the Entity BusinessEvent</summary>
 		public virtual string Text02
 		{
-			get { return (string)GetValue(73, true); }
-			set { SetValue(73, value); }
+			get { return (string)GetValue((int)BusinessEventFieldIndex.Text02, true); }
+			set { SetValue((int)BusinessEventFieldIndex.Text02, value); }
 		}
 
 		/// <summary>The Text03 property of the Entity BusinessEvent</summary>
 		public virtual string Text03
 		{
-			get { return (string)GetValue(74, true); }
-			set { SetValue(74, value); }
+			get { return (string)GetValue((int)BusinessEventFieldIndex.Text03, true); }
+			set { SetValue((int)BusinessEventFieldIndex.Text03, value); }
 		}
 
 		/// <summary>The TimeSheetEntryTransactionId property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> TimeSheetEntryTransactionId
 		{
-			get { return (Nullable<int>)GetValue(75, false); }
-			set { SetValue(75, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.TimeSheetEntryTransactionId, false); }
+			set { SetValue((int)BusinessEventFieldIndex.TimeSheetEntryTransactionId, value); }
 		}
 
 		/// <summary>The TransactionSource property of the Entity BusinessEvent</summary>
 		public virtual Nullable<int> TransactionSource
 		{
-			get { return (Nullable<int>)GetValue(76, false); }
-			set { SetValue(76, value); }
+			get { return (Nullable<int>)GetValue((int)BusinessEventFieldIndex.TransactionSource, false); }
+			set { SetValue((int)BusinessEventFieldIndex.TransactionSource, value); }
 		}
 
 		/// <summary>The TransactionUid property of the Entity BusinessEvent</summary>
 		public virtual Nullable<Guid> TransactionUid
 		{
-			get { return (Nullable<Guid>)GetValue(77, false); }
-			set { SetValue(77, value); }
+			get { return (Nullable<Guid>)GetValue((int)BusinessEventFieldIndex.TransactionUid, false); }
+			set { SetValue((int)BusinessEventFieldIndex.TransactionUid, value); }
 		}
 
 		/// <summary>The Type property of the Entity BusinessEvent</summary>
@@ -818,8 +816,8 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses {
 		{
 			// Type is a non-nullable int read with true. An unset value reads as zero, the same as
 			// a stored zero.
-			get { return (int)GetValue(78, true); }
-			set { SetValue(78, value); }
+			get { return (int)GetValue((int)BusinessEventFieldIndex.Type, true); }
+			set { SetValue((int)BusinessEventFieldIndex.Type, value); }
 		}
 
 		/// <summary>The Uid property of the Entity BusinessEvent</summary>
@@ -827,8 +825,8 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.EntityClasses {
 		{
 			// Uid, TransactionUid and LifecycleUid are nullable Guids read with false. A missing
 			// value stays null instead of turning into an empty Guid.
-			get { return (Nullable<Guid>)GetValue(79, false); }
-			set { SetValue(79, value); }
+			get { return (Nullable<Guid>)GetValue((int)BusinessEventFieldIndex.Uid, false); }
+			set { SetValue((int)BusinessEventFieldIndex.Uid, value); }
 		}
 
 		#endregion
