@@ -298,17 +298,15 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses
 		/// <summary>Returns a new IEntityRelation object, between AccountEntity and NzgstreturnOptionEntity over the 1:n relation they have, using the relation between the fields: Account.RecordId - NZGSTReturnOption.GSTInputTaxAdjustmentAccountId</summary>
 		public virtual IEntityRelation NzgstreturnOptionEntityUsingGstinputTaxAdjustmentAccountId
 		{
-			// Both NZGST relations pass the same navigator name "NZGSTReturnOption" but join on
-			// different key fields, input and output adjustment.
+			// The output adjustment relation below carries a "Using..." suffix so the two NZGST
+			// navigator names do not collide.
 			get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.OneToMany, "NZGSTReturnOption", true, new[] { AccountFields.RecordId, NZGSTReturnOptionFields.GSTInputTaxAdjustmentAccountId }); }
 		}
 
 		/// <summary>Returns a new IEntityRelation object, between AccountEntity and NzgstreturnOptionEntity over the 1:n relation they have, using the relation between the fields: Account.RecordId - NZGSTReturnOption.GSTOutputTaxAdjustmentAccountId</summary>
 		public virtual IEntityRelation NzgstreturnOptionEntityUsingGstoutputTaxAdjustmentAccountId
 		{
-			// This is the same navigator string as the relation above, paired with the output
-			// adjustment field.
-			get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.OneToMany, "NZGSTReturnOption", true, new[] { AccountFields.RecordId, NZGSTReturnOptionFields.GSTOutputTaxAdjustmentAccountId }); }
+			get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.OneToMany, "NZGSTReturnOptionUsingGstoutputTaxAdjustmentAccountId", true, new[] { AccountFields.RecordId, NZGSTReturnOptionFields.GSTOutputTaxAdjustmentAccountId }); }
 		}
 
 		/// <summary>Returns a new IEntityRelation object, between AccountEntity and PayrollCategoryEntity over the 1:n relation they have, using the relation between the fields: Account.RecordId - PayrollCategory.AccountId</summary>
