@@ -306,7 +306,7 @@ namespace VALNEVIK.Brivodex.Domain.LLBLGen.RelationClasses
 		/// <summary>Returns a new IEntityRelation object, between AccountEntity and NzgstreturnOptionEntity over the 1:n relation they have, using the relation between the fields: Account.RecordId - NZGSTReturnOption.GSTOutputTaxAdjustmentAccountId</summary>
 		public virtual IEntityRelation NzgstreturnOptionEntityUsingGstoutputTaxAdjustmentAccountId
 		{
-			get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.OneToMany, "NZGSTReturnOptionUsingGstoutputTaxAdjustmentAccountId", true, new[] { AccountFields.RecordId, NZGSTReturnOptionFields.GSTOutputTaxAdjustmentAccountId }); }
+			get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.OneToMany, "NZGSTReturnOptionUsingGSTOutputTaxAdjustmentAccountId", true, new[] { AccountFields.RecordId, NZGSTReturnOptionFields.GSTOutputTaxAdjustmentAccountId }); }
 		}
 
 		/// <summary>Returns a new IEntityRelation object, between AccountEntity and PayrollCategoryEntity over the 1:n relation they have, using the relation between the fields: Account.RecordId - PayrollCategory.AccountId</summary>
